@@ -1,0 +1,138 @@
+using Google.Protobuf;
+using Grpc.Core;
+using VPGrpc;
+using common;
+using static VPMCUService.ServiceMonitorLog;
+
+namespace VPMCUService
+{
+    class MessageGrpc : GrpcGPI.GrpcGPIBase
+    {
+        public override Task<StringMsg> GPRtInterface(StringMsg request, ServerCallContext context)
+        {
+            int msgType = request.Code;
+            string testContent = request.Msg;
+
+            AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv0");
+
+            switch (msgType)
+            {
+                case (int)EMESSAGE_TYPE.EMT_KEEP_ALIVE:
+                case (int)EMESSAGE_TYPE.EMT_CLIENT_KEEP_ALIVE:
+                    break;
+                default:
+                    VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, testContent);
+                    break;
+            }
+            
+            string retMsg = "";
+            try
+            {
+                if (0< msgType && 30 > msgType)
+                {
+                    MessageProcess.JsonMegProc(testContent, (EMESSAGE_TYPE)msgType, ref retMsg);
+                }
+                else if (37 < msgType && 43 > msgType)
+                {
+                    var result = BitConverter.GetBytes(0);
+
+                    MessageProcess.ByteMegProc(BitConverter.GetBytes(Int32.Parse(testContent)), (EMESSAGE_TYPE)msgType, ref result);
+
+                    retMsg = BitConverter.ToInt32(result, 0).ToString();
+                }
+                else if (44 == msgType)
+                {
+                    JMClientRegisterInfo info = JsonHelper.JsonToObject<JMClientRegisterInfo>(testContent);
+
+                    string tag = tools.GetCommonVersion();
+
+                    info.ResultCode = 0;
+                    info.ResultMsg = "succeed";
+
+                    retMsg = JsonHelper.ObjectToJSON(info);
+                }
+            }
+            catch (Exception ex)
+            {
+                VOS_Log.ErrorFormatted("message process error: msgType: {0}\r\n, msg: {1}\r\n, ex: {2}", msgType, testContent, ex.Message);
+
+                retMsg = "process error";
+                msgType = -1;
+            }
+
+            AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv1");
+
+            return Task.FromResult(new StringMsg { Msg = retMsg, Code = msgType });
+        }
+
+        public override async Task<StringMsg> GPCSInterface(IAsyncStreamReader<StreamMsg> requestStream, ServerCallContext context)
+        {
+            var temlist = new List<byte>();
+            int msgType = -1;
+            while (await requestStream.MoveNext())
+            {
+                msgType = requestStream.Current.Code;
+
+                temlist.AddRange(requestStream.Current.Msg);
+
+                if (temlist.Count > (1024 * 1024 * 1000)) //1000M
+                {
+                    temlist.Clear();
+                    break;
+                }
+            }
+
+            AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv0");
+
+            if (temlist.Count == 0)
+            {
+                return null;
+            }
+
+            if (37 < msgType && 43 > msgType)
+            {
+                var result = BitConverter.GetBytes(0);
+                MessageProcess.ByteMegProc(temlist.ToArray(), (EMESSAGE_TYPE)msgType, ref result);
+            }
+            else
+            {
+                VOS_Log.WarnFormatted("invalid msg type: {0}", msgType);
+            }
+
+            AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv1");
+
+            return new StringMsg { Code = temlist.Count };
+        }
+
+        public override async Task GPSSInterface(StringMsg request, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
+        {
+            string filePath = request.Msg;
+            using (var fs = File.OpenRead(filePath))
+            {
+                var buffer = new byte[1024 * 1024];
+                long totallength = fs.Length;
+                VOS_Log.InfoFormatted("get file size: {0}", totallength);
+                while (totallength > 0)
+                {
+                    int length = await fs.ReadAsync(buffer);
+                    totallength -= length;
+
+                    VOS_Log.InfoFormatted("send file size: {0}", length);
+
+                    await responseStream.WriteAsync(new StreamMsg { Msg = ByteString.CopyFrom(buffer, 0, length) });
+                }
+            }
+        }
+
+        public override async Task GPSSCSInterface(IAsyncStreamReader<StreamMsg> requestStream, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
+        {
+            List<byte> temlist = new List<byte>();
+
+            while (await requestStream.MoveNext())
+            {
+                temlist.AddRange(requestStream.Current.Msg);
+                await responseStream.WriteAsync(new StreamMsg { Msg = ByteString.CopyFrom(new byte[10]) });
+            }
+        }
+    }
+}
