@@ -73,7 +73,12 @@ namespace common
 
         /******************系统******************/
         CLIENT_CONNECT = 0x002C, // 建链，向MCU发送
-        SET_DPU_RES_UPLOAD_INTERVAL = 0x002D   // 设置DPU资源上报间隔
+        SET_DPU_RES_UPLOAD_INTERVAL = 0x002D,   // 设置DPU资源上报间隔
+
+        /******************DPU守护进程的服务控制******************/
+        SERVICE_CTRL_START = 0x002F,
+        SERVICE_CTRL_STOP = 0x0030,
+        SERVICE_CTRL_RESET = 0x0031
     }
 
 }

@@ -20,22 +20,22 @@ namespace VPDPUService
             ServiceMonitor.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_recv0");
             try
             {
-                if (msgType > 0 && msgType < (int)EMESSAGE_TYPE.MAX)
+                if (msgType > 0 && msgType < (int)EMESSAGE_TYPE.JSON_MSG_END)
                 {
-                    if (msgType != (int)EMESSAGE_TYPE.DEVICE_REAL_TIME_INFO_REQUEST)
+                    if (msgType != (int)EMESSAGE_TYPE.QUERY_DIE_DB_RES_STATUS)
                     {
                         VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, requestMessage);
                     }
                     MessageProcess.JsonMegProc(requestMessage, (EMESSAGE_TYPE)msgType, ref responseMessage);
                 }
-                else if (msgType > (int)EMESSAGE_TYPE.MAXV2 && msgType < (int)EMESSAGE_TYPE.MAXV3)
+                else if (msgType > (int)EMESSAGE_TYPE.BYTE_MSG_BEG && msgType < (int)EMESSAGE_TYPE.BYTE_MSG_END)
                 {
                     byte[] result = BitConverter.GetBytes(0);
                     VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, int.Parse(requestMessage));
                     MessageProcess.ByteMegProc(BitConverter.GetBytes(int.Parse(requestMessage)), (EMESSAGE_TYPE)msgType, ref result);
                     responseMessage = BitConverter.ToInt32(result, 0).ToString();
                 }
-                else if (msgType == (int)EMESSAGE_TYPE.SERVICE_REGISTER_REQ)
+                else if (msgType == (int)EMESSAGE_TYPE.CLIENT_CONNECT)
                 {
                     VOS_Log.InfoFormatted("this is DPU service, client connections are not accepted");
                     var info = JsonHelper.JsonToObject<JMClientRegisterInfo>(requestMessage);
@@ -84,7 +84,7 @@ namespace VPDPUService
             if (temlist.Count == 0)
                 return null;
 
-            if (msgType > (int)EMESSAGE_TYPE.MAXV2 && msgType < (int)EMESSAGE_TYPE.MAXV3)
+            if (msgType > (int)EMESSAGE_TYPE.BYTE_MSG_BEG && msgType < (int)EMESSAGE_TYPE.BYTE_MSG_END)
             {
                 byte[] byteResult = BitConverter.GetBytes(0);
 

@@ -9,18 +9,18 @@ namespace VPDPUService
     {
         static Dictionary<EMESSAGE_TYPE, Func<String, String>> dicFuncJsonProc = new Dictionary<EMESSAGE_TYPE, Func<string, string>>()
         {
-            { EMESSAGE_TYPE.INIT_DIE2DB_RES, JsonMsgProc4InitDie2DBRes },
-            { EMESSAGE_TYPE.ADD_STRIP_DATA, JsonMsgProc4AddStripData},
-            { EMESSAGE_TYPE.RELEASE_DIE2DB_RES, JsonMsgProc4ReleaseDie2DBRes},
-            { EMESSAGE_TYPE.SET_DIE2DB_PARA, JsonMsgProc4DIE2DBPara},
+            { EMESSAGE_TYPE.INIT_DIE_DB_RES, JsonMsgProc4InitDie2DBRes },
+            { EMESSAGE_TYPE.ADD_STRIP, JsonMsgProc4AddStripData},
+            { EMESSAGE_TYPE.RELEASE_DIE_DB_RES, JsonMsgProc4ReleaseDie2DBRes},
+            { EMESSAGE_TYPE.SET_DIE_DB_PARA, JsonMsgProc4DIE2DBPara},
             { EMESSAGE_TYPE.SERVICE_RESET, JsomMsgProcServiceReset},
-            { EMESSAGE_TYPE.GET_STRIP_PARA, JsonMsgProc4GetStripPara },
-            { EMESSAGE_TYPE.GET_STRIP_OFFSET, JsonMsgProc4GetStripOffset },
-            { EMESSAGE_TYPE.PATCH_UPGRADE, JsonMsgProc4PatchUpgrade},
+            { EMESSAGE_TYPE.GET_STRIP_COL_ROW, JsonMsgProc4GetStripPara },
+            { EMESSAGE_TYPE.QUERY_STRIP_OFFSET, JsonMsgProc4GetStripOffset },
+            { EMESSAGE_TYPE.PATCH_INFO, JsonMsgProc4PatchUpgrade},
             { EMESSAGE_TYPE.ADJUST_GDS_MIN, JsonMsgProc4AdjustGdsMin },
 
-            { EMESSAGE_TYPE.INIT_DIE2DIE_RES, JsonMsgProc4InitDie2DieRes },
-            { EMESSAGE_TYPE.DIE2DIE_PARA, JsonMsgProc4DIE2DIEPara},
+            { EMESSAGE_TYPE.INIT_DIE_DIE_RES, JsonMsgProc4InitDie2DieRes },
+            { EMESSAGE_TYPE.SET_DIE_DIE_PARA, JsonMsgProc4DIE2DIEPara},
 
             { EMESSAGE_TYPE.SAVE_REG_INFO, JsonMsgProc4SaveRegInfo },
         };
@@ -138,15 +138,15 @@ namespace VPDPUService
 
         public static int ByteMegProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
         {
-            if (msgType == EMESSAGE_TYPE.SET_ORG_GDS_FLAG)
+            if (msgType == EMESSAGE_TYPE.SET_ORGGDS_FLAG)
             {
                 return StormInspectMng.GetInstance().SetOrgGdsFlag(BitConverter.ToInt32(msgData, 0));
             }
-            else if (msgType == EMESSAGE_TYPE.SET_ALL_ORG_GDS_FLAG)
+            else if (msgType == EMESSAGE_TYPE.SET_ALLMASK_FLAG)
             {
                 return StormInspectMng.GetInstance().SetALLOrgGdsMaskFlag(BitConverter.ToInt32(msgData, 0));
             }
-            else if (msgType == EMESSAGE_TYPE.DISCARD_STRIP_VAL)
+            else if (msgType == EMESSAGE_TYPE.DISCARD_STRIP_VALUE)
             {
                 StormInspectMng.GetInstance().DiscardStripValue(BitConverter.ToInt32(msgData, 0));
                 return 0;

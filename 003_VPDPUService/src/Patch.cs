@@ -87,7 +87,7 @@ namespace VPDPUService
                     VOS_Log.ErrorFormatted("patch upgrade error, failed to download file: {0}", str);
                     result.Code = -1;
                     result.Message = "patch upgrade error, failed to download file: " + str;
-                    DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_RESULT_UPLOAD);
+                    DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_PROCESS_RESULT);
                     return;
                 }
                 VOS_Log.InfoFormatted("patch: download: {0}", str);
@@ -102,7 +102,7 @@ namespace VPDPUService
 
             result.Code = 0;
             result.Message = "";
-            DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_RESULT_UPLOAD);
+            DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_PROCESS_RESULT);
         }
 
         //补丁回滚
@@ -115,7 +115,7 @@ namespace VPDPUService
             {
                 result.Code = -1;
                 result.Message = "rollback finish, not find file to rollback.";
-                DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_RESULT_UPLOAD);
+                DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_PROCESS_RESULT);
                 VOS_Log.InfoFormatted("rollback finish, not find file to rollback.");
                 return;
             }
@@ -144,7 +144,7 @@ namespace VPDPUService
 
             result.Code = 0;
             result.Message = "";
-            DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_RESULT_UPLOAD);
+            DeviceManager.GetInstance().SendMsgToMCU(JsonHelper.ObjectToJSON<JMPatchResult>(result), (int)EMESSAGE_TYPE.PATCH_PROCESS_RESULT);
         }
 
         private void WriteVersion2File(string version)

@@ -64,7 +64,7 @@ namespace VPMCUService
         private object _receive_dpu_msg_last_count_lock
             = new object();
 
-        private EDEV_USING_MODEL _dev_using_model = EDEV_USING_MODEL.ALONE;
+        private EDEV_USING_MODEL _dev_using_model = EDEV_USING_MODEL.ONE_BY_ONE;
 
 
 
@@ -332,7 +332,7 @@ namespace VPMCUService
                 {
                     VPMCUService.VOS_Log.InfoFormatted(_dpu_list[info.BaseInfo.DeviceID].ServiceStartTime 
                         + "  " + info.ServiceStartTime);
-                    ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.DEV_STATUS_CHANGENOTIFY,
+                    ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_DEVICE_STATUS_CHANGE,
                         JsonHelper.ObjectToJSON(p_Info));
                     VPMCUService.VOS_Log.InfoFormatted( "dpu service status has changed, {0} {1}  \r\n {2}",
                         p_Info.BaseInfo.DevIp + ":" + p_Info.BaseInfo.DevPort.ToString(),
@@ -574,7 +574,7 @@ namespace VPMCUService
                     case ESERVICE_CTRL_COMMAND.STOP:
                         gcli.GPRtInterface("src mcu", (int)EMESSAGE_TYPE.SERVICE_CTRL_STOP);
                         break;
-                    case ESERVICE_CTRL_COMMAND.RESET:
+                    case ESERVICE_CTRL_COMMAND.RESTART:
                         gcli.GPRtInterface("src mcu", (int)EMESSAGE_TYPE.SERVICE_CTRL_RESET);
                         break;
                     default:
@@ -723,7 +723,7 @@ namespace VPMCUService
 
 
                         // Publishes while holding _dpu_info_lock.
-                        ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.DEV_STATUS_CHANGENOTIFY,
+                        ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_DEVICE_STATUS_CHANGE,
                             JsonHelper.ObjectToJSON(item.Value));
 
                         // removove connect
@@ -762,7 +762,7 @@ namespace VPMCUService
                 // services.
                 _dpu_connect_cache.Clear();
             }
-            CtrlDpuService(ESERVICE_CTRL_COMMAND.RESET);
+            CtrlDpuService(ESERVICE_CTRL_COMMAND.RESTART);
         }
 
         public void PatchRollback()

@@ -17,8 +17,8 @@ namespace VPMCUService
 
             switch (msgType)
             {
-                case (int)EMESSAGE_TYPE.EMT_KEEP_ALIVE:
-                case (int)EMESSAGE_TYPE.EMT_CLIENT_KEEP_ALIVE:
+                case (int)EMESSAGE_TYPE.KEEP_ALIVE:
+                case (int)EMESSAGE_TYPE.SDK_KEEP_ALIVE:
                     break;
                 default:
                     VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, testContent);

@@ -6,28 +6,28 @@ namespace VPMCUService
     {
         private static Dictionary<EMESSAGE_TYPE, Func<string, string>> dicFuncJsonProc = new Dictionary<EMESSAGE_TYPE, Func<string, string>>
         {
-            { EMESSAGE_TYPE.EMT_KEEP_ALIVE, JsonMsgProc4KeepAlive },
-            { EMESSAGE_TYPE.EMT_INIT_DB_RES,JsonMsgProc4InitDie2DBRes},
-            {EMESSAGE_TYPE.EMT_ADD_STRIP_DATA, JsonMsgProc4AddStripData },
-            {EMESSAGE_TYPE.EMT_RELEASE_DB_RES, JsonMsgProc4ReleaseDie2DBRes },
-            {EMESSAGE_TYPE.EMT_SET_DB_PARA, JsonMsgProc4DIE2DBPara },
-            {EMESSAGE_TYPE.EMT_SERVICE_RESET,JsomMsgProcServiceReset},
-            {EMESSAGE_TYPE.EMT_ADD_DPU_DEVICE, JsonMsgProcAddDevice },
-            {EMESSAGE_TYPE.EMT_DEL_DPU_DEVICE, JsonMsgProcDelDevice },
-            {EMESSAGE_TYPE.EMT_UPDATE_DPU_DEVICE, JsonMsgProcUpdateDevice },
-            {EMESSAGE_TYPE.EMT_QUERY_DPU_DEVICE, JsonMsgProcQueryDevice },
-            {EMESSAGE_TYPE.EMT_QUERY_DPU_OFFSET, JsonMsgProcGetStripOffset },
-            {EMESSAGE_TYPE.EMT_DPU_PATCH_PROCESS, JsonMsgProcDpuPatchProcess},
-            {EMESSAGE_TYPE.EMT_PATCH_RESULT, JsonMsgProcPatchResult },
-            {EMESSAGE_TYPE.EMT_CLIENT_KEEP_ALIVE, JsonMsgProcClientKeepAlive },
-            {EMESSAGE_TYPE.EMT_GET_STRIP_INFO_BY_NOS, JsonMsgProcGetStripInfoByNo },
-            {EMESSAGE_TYPE.EMT_SET_GDSMIN, JsonMsgProcAdjustGdsMin },
-            {EMESSAGE_TYPE.EMT_SET_DB_PARA_TEST, JsonMsgProc4DIE2DBParaTest },
-            {EMESSAGE_TYPE.EMT_PROCINFO_EVENT, JsonMsgProcRunningEvent },
-            {EMESSAGE_TYPE.EMT_INIT_DIE2DIE_RES, JsonMsgProc4InitDie2DieRes},
-            {EMESSAGE_TYPE.EMT_DIE2DIE_PARA, JsonMsgProc4DIE2DIEPara},
-            {EMESSAGE_TYPE.EMT_SET_RESULT_UPLOAD_INTERVAL, JsonMsgProc4SetDpuResUploadInterval},
-            {EMESSAGE_TYPE.EMT_SAVE_REG_INFO, JsonMsgProc4SaveRegInfo},
+            { EMESSAGE_TYPE.KEEP_ALIVE, JsonMsgProc4KeepAlive },
+            { EMESSAGE_TYPE.INIT_DIE_DB_RES,JsonMsgProc4InitDie2DBRes},
+            {EMESSAGE_TYPE.ADD_STRIP, JsonMsgProc4AddStripData },
+            {EMESSAGE_TYPE.RELEASE_DIE_DB_RES, JsonMsgProc4ReleaseDie2DBRes },
+            {EMESSAGE_TYPE.SET_DIE_DB_PARA, JsonMsgProc4DIE2DBPara },
+            {EMESSAGE_TYPE.SERVICE_RESET,JsomMsgProcServiceReset},
+            {EMESSAGE_TYPE.ADD_DEVICE, JsonMsgProcAddDevice },
+            {EMESSAGE_TYPE.DEL_DEVICE, JsonMsgProcDelDevice },
+            {EMESSAGE_TYPE.UPDATE_DEVICE, JsonMsgProcUpdateDevice },
+            {EMESSAGE_TYPE.QUERY_DEVICE, JsonMsgProcQueryDevice },
+            {EMESSAGE_TYPE.QUERY_STRIP_OFFSET, JsonMsgProcGetStripOffset },
+            {EMESSAGE_TYPE.PATCH_INFO, JsonMsgProcDpuPatchProcess},
+            {EMESSAGE_TYPE.PATCH_PROCESS_RESULT, JsonMsgProcPatchResult },
+            {EMESSAGE_TYPE.SDK_KEEP_ALIVE, JsonMsgProcClientKeepAlive },
+            {EMESSAGE_TYPE.GET_STRIP_INFO_BY_NO, JsonMsgProcGetStripInfoByNo },
+            {EMESSAGE_TYPE.ADJUST_GDS_MIN, JsonMsgProcAdjustGdsMin },
+            {EMESSAGE_TYPE.SET_DIE_DB_PARA_TEST, JsonMsgProc4DIE2DBParaTest },
+            {EMESSAGE_TYPE.RUNNING_EVENT, JsonMsgProcRunningEvent },
+            {EMESSAGE_TYPE.INIT_DIE_DIE_RES, JsonMsgProc4InitDie2DieRes},
+            {EMESSAGE_TYPE.SET_DIE_DIE_PARA, JsonMsgProc4DIE2DIEPara},
+            {EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL, JsonMsgProc4SetDpuResUploadInterval},
+            {EMESSAGE_TYPE.SAVE_REG_INFO, JsonMsgProc4SaveRegInfo},
         };
 
         public static int JsonMegProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
@@ -141,7 +141,7 @@ namespace VPMCUService
 
         static string JsonMsgProc4SetDpuResUploadInterval(string jsonStr)
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu(jsonStr, (int)EMESSAGE_TYPE.EMT_SET_RESULT_UPLOAD_INTERVAL);
+            DeviceManager.GetInstance().SendMsgToAllDpu(jsonStr, (int)EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL);
             return null;
         }
 
@@ -158,7 +158,7 @@ namespace VPMCUService
 
         static string JsonMsgProcDpuPatchProcess(string jsonStr)
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu(jsonStr, (int)(EMESSAGE_TYPE.EMT_DPU_PATCH_PROCESS));
+            DeviceManager.GetInstance().SendMsgToAllDpu(jsonStr, (int)(EMESSAGE_TYPE.PATCH_INFO));
             return null;
         }
 
@@ -172,13 +172,13 @@ namespace VPMCUService
 
         static string JsonMsgProcPatchResult(string jsonStr)
         {
-            ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.EMT_PUB_PATCH_RESULT, jsonStr);
+            ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_PATCH_RESULT, jsonStr);
             return null;
         }
 
         static string JsonMsgProcRunningEvent(string jsonStr)
         {
-            ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.EMT_PUB_PROCINFO_EVENT, jsonStr);
+            ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_RUNNING_EVENT, jsonStr);
             return null;
         }
 
@@ -233,15 +233,15 @@ namespace VPMCUService
 
         public static int ByteMegProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
         {
-            if (EMESSAGE_TYPE.EMT_PATCH_RESULT_BYTES == msgType)
+            if (EMESSAGE_TYPE.PATCH_PROCESS_RESULT == msgType)
             {
-                ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.EMT_PUB_PATCH_RESULT_BYTES, msgData);
+                ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_PATCH_RESULT, msgData);
             }
-            else if (EMESSAGE_TYPE.EMT_RELEASE_STRIP_DATA == msgType)
+            else if (EMESSAGE_TYPE.RELEASE_STRIP == msgType)
             {
                 TaskManager.GetInstance().ReleaseStripData(BitConverter.ToInt32(msgData, 0));
             }
-            else if (EMESSAGE_TYPE.EMT_DPU_SIMULATE_START == msgType || EMESSAGE_TYPE.EMT_DPU_SIMULATE_STOP == msgType)
+            else if (EMESSAGE_TYPE.SET_ORGGDS_FLAG == msgType || EMESSAGE_TYPE.SET_ALLMASK_FLAG == msgType)
             {
                 if (msgData.Length != 4)
                 {
@@ -252,15 +252,15 @@ namespace VPMCUService
                 int ret = DeviceManager.GetInstance().SendMsgToAllDpu(BitConverter.ToInt32(msgData, 0), (int)msgType);
                 resultData = BitConverter.GetBytes(ret);
             }
-            else if(EMESSAGE_TYPE.EMT_PROCINFO_EVENT == msgType)
+            else if(EMESSAGE_TYPE.RUNNING_EVENT == msgType)
             {
-                ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.EMT_PUB_PROCINFO_EVENT, msgData);
+                ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_RUNNING_EVENT, msgData);
             }
-            else if(EMESSAGE_TYPE.EMT_DISCARD_STRIP == msgType)
+            else if(EMESSAGE_TYPE.DISCARD_STRIP_VALUE == msgType)
             {
                 TaskManager.GetInstance().DiscardStripValue(BitConverter.ToInt32(msgData));                
             }
-            else if(EMESSAGE_TYPE.EMT_DPU_PATCH_ROLLBACK_REQ == msgType)
+            else if(EMESSAGE_TYPE.PATCH_ROLLBACK == msgType)
             {
                 DeviceManager.GetInstance().PatchRollback();                
             }

@@ -1,11 +1,11 @@
 using System.Threading;
 
-namespace VPMCUService
+namespace common
 {
     /// <summary>
     /// Thin wrapper that queues work on the .NET thread pool.
     /// </summary>
-    class ThreadPoolMng
+    public class ThreadPoolMng
     {
         public static void AddWorkItem2ThreadPool(WaitCallback cb)
         {

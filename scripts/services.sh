@@ -1,0 +1,38 @@
+#!/usr/bin/env bash
+# Installs (from Debian's packages, when missing) and starts what the services need on this
+# machine: MariaDB on 127.0.0.1:3306 with the MCU's schema (database, user and password vpmcu),
+# and an FTP server (pyftpdlib) on 127.0.0.1:2121 for the DPU. Safe to run twice.
+set -eu
+root=$(cd "$(dirname "$0")/.." && pwd)
+ftp_root=${FTP_ROOT:-/tmp/vp_ftp}
+
+missing=""
+command -v mariadbd >/dev/null 2>&1 || [ -x /usr/sbin/mariadbd ] || missing="$missing mariadb-server"
+/usr/bin/python3 -c 'import pyftpdlib' >/dev/null 2>&1 || missing="$missing python3-pyftpdlib"
+if [ -n "$missing" ]; then
+    export DEBIAN_FRONTEND=noninteractive
+    apt-get update -qq
+    apt-get install -y -qq $missing >/dev/null
+fi
+
+if ! mysqladmin ping --silent >/dev/null 2>&1; then
+    mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
+    [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
+    (setsid /usr/sbin/mariadbd --user=mysql --bind-address=127.0.0.1 --port=3306 >/tmp/mariadb.log 2>&1 &)
+    for _ in $(seq 60); do mysqladmin ping --silent >/dev/null 2>&1 && break; sleep 1; done
+fi
+mariadb -u root <<SQL
+CREATE DATABASE IF NOT EXISTS vpmcu;
+CREATE USER IF NOT EXISTS 'vpmcu'@'localhost' IDENTIFIED BY 'vpmcu';
+CREATE USER IF NOT EXISTS 'vpmcu'@'127.0.0.1' IDENTIFIED BY 'vpmcu';
+GRANT ALL ON vpmcu.* TO 'vpmcu'@'localhost';
+GRANT ALL ON vpmcu.* TO 'vpmcu'@'127.0.0.1';
+SQL
+mariadb -u root vpmcu < "$root/004_VPMCUService/sql/schema.sql"
+
+if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
+    mkdir -p "$ftp_root"
+    (setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$ftp_root" -u vpftp -P vpftp >/tmp/ftp.log 2>&1 &)
+    for _ in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null && break; sleep 1; done
+fi
+echo "MariaDB on 127.0.0.1:3306 and FTP on 127.0.0.1:2121 ($ftp_root) are running"
