@@ -28,7 +28,7 @@ namespace VPMCUService
             string retMsg = "";
             try
             {
-                if (0< msgType && 30 > msgType)
+                if ((0< msgType && 30 > msgType) || (int)EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL == msgType)
                 {
                     MessageProcess.JsonMegProc(testContent, (EMESSAGE_TYPE)msgType, ref retMsg);
                 }

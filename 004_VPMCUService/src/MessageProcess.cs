@@ -28,6 +28,7 @@ namespace VPMCUService
             {EMESSAGE_TYPE.SET_DIE_DIE_PARA, JsonMsgProc4DIE2DIEPara},
             {EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL, JsonMsgProc4SetDpuResUploadInterval},
             {EMESSAGE_TYPE.SAVE_REG_INFO, JsonMsgProc4SaveRegInfo},
+            {EMESSAGE_TYPE.PATCH_ROLLBACK, JsonMsgProcPatchRollback},
         };
 
         public static int JsonMegProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
@@ -159,6 +160,12 @@ namespace VPMCUService
         static string JsonMsgProcDpuPatchProcess(string jsonStr)
         {
             DeviceManager.GetInstance().SendMsgToAllDpu(jsonStr, (int)(EMESSAGE_TYPE.PATCH_INFO));
+            return null;
+        }
+
+        static string JsonMsgProcPatchRollback(string jsonStr)
+        {
+            DeviceManager.GetInstance().PatchRollback();
             return null;
         }
 

@@ -162,6 +162,7 @@ namespace VPMCUService
             // The status is set only after the payload has been serialized and cached, so the
             // cached copy still carries the INIT status.
             info.status = (int)StripProcessStatus.STRIP_STATUS_SEND2_MCU;
+            UpdateTaskStatus(info);
             if (respond == null || respond.Code != (int)MSGDataType.STR_TP_NORMAL)
             {
                 VOS_Log.ErrorFormatted("send strip info to dpu error, info: {0}", JsonHelper.ObjectToJSON<common.StripInfo>(info));

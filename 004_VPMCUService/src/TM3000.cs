@@ -111,6 +111,7 @@ namespace VPMCUService
             DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequstActionType.NEW_STRIP_TASK);
 
             info.status = (int)StripProcessStatus.STRIP_STATUS_SEND2_MCU;
+            UpdateTaskStatus(info);
 
             return 0;
         }

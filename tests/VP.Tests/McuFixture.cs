@@ -22,6 +22,8 @@ namespace VP.Tests
         {
             Sql("DELETE FROM tbl_device;");
             Sql("DELETE FROM tbl_strip_task;");
+            // A row left by an earlier run, which the MCU must load back at its start.
+            Sql("INSERT INTO tbl_device VALUES ('kept-id', 'kept-dpu', '127.0.0.8', 17000, 1);");
             Assert.True(DeviceManager.GetInstance().init());
             Assert.True(Client.init("127.0.0.1:15810", 5));
         }
