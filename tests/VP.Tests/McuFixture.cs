@@ -66,7 +66,7 @@ namespace VP.Tests
         {
             _socket.Connect("tcp://127.0.0.1:16811");
             _socket.SubscribeToAnyTopic();
-            Thread.Sleep(300);
+            Thread.Sleep(1000);
         }
 
         /// <summary>The first frame of that type within the time, or null.</summary>
