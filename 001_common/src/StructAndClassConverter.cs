@@ -22,5 +22,25 @@ namespace common {
                 }
             }
         }
+
+        /**
+        *  Class对应到Struct上
+        **/
+        public static void JMClass2Struct<T1, T2> (T1 jmPara, ref T2 stPara) {
+            // Copies every public property of T1 onto the T2 instance field whose name matches
+            // ignoring case. The struct is boxed so the field writes land on one copy, which is
+            // then stored back through stPara.
+            object boxed = stPara;
+            FieldInfo[] stProperties = typeof (T2).GetFields (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (PropertyInfo jmProperty in typeof (T1).GetProperties ()) {
+                foreach (FieldInfo stProperty in stProperties) {
+                    if (jmProperty.Name.ToLower().Equals (stProperty.Name.ToLower())) {
+                        stProperty.SetValue (boxed, jmProperty.GetValue (jmPara));
+                        break;
+                    }
+                }
+            }
+            stPara = (T2)boxed;
+        }
     }
 }

@@ -38,11 +38,12 @@ namespace VPDPUService
                 {
                     FtpClient client = new FtpClient();
                     client.Host = FtpServerIP;
-                    client.SocketKeepAlive = true;
+                    client.Port = FtpPort;
+                    client.Config.SocketKeepAlive = true;
                     client.Credentials = new NetworkCredential(FtpUserID, FtpPassword);
 
-                    client.OnLogEvent = ftplog;
-                    client.DataConnectionType = FtpDataConnectionType.PORT;
+                    client.LegacyLogger = ftplog;
+                    client.Config.DataConnectionType = FtpDataConnectionType.PORT;
 
                     client.Connect();
                     _client_queue.Add(client);

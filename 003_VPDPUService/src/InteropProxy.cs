@@ -210,3 +210,51 @@ namespace VPDPUService
         public int m_LineThrd_maxY;
     }
 }
+
+namespace VPDPUService
+{
+    /// <summary>
+    /// The inspection engine's native calls (libStormInspect), over the structs above.
+    /// </summary>
+    public static class InteropProxy
+    {
+        const string Engine = "StormInspect";
+
+        [DllImport(Engine)]
+        public static extern int InitDie2DBRes(int width, int height, int strip_sum, int pic_count, int pic_count_pack, int max_batch, int mode);
+
+        [DllImport(Engine)]
+        public static extern int InitDie2DieRes(int width, int height, int strip_max_num, int die_golden_width, int die_golden_height, int mode);
+
+        [DllImport(Engine)]
+        public static extern int SetInspectPara(ref InspectPara para);
+
+        /// <summary>Inspects one strip: defects holds count * 30 items, defect_counts one count a picture.</summary>
+        [DllImport(Engine)]
+        public static extern int InspectStrip(ref st_strip_head head, [Out] StormDefectItem[] defects, [Out] int[] defect_counts, ref NoInspectData4Batch no_inspect);
+
+        [DllImport(Engine)]
+        public static extern int GetStripOffset(int strip_no, out int x, out int y);
+
+        [DllImport(Engine)]
+        public static extern int AdjustGdsMin(int strip_no, int dx, int dy);
+
+        [DllImport(Engine)]
+        public static extern int SetOrgGdsFlag(int flag);
+
+        [DllImport(Engine)]
+        public static extern int SetAllMaskFlag(int flag);
+
+        [DllImport(Engine)]
+        public static extern int DiscardStrip(int strip_no);
+
+        [DllImport(Engine)]
+        public static extern int SaveRegInfo();
+
+        [DllImport(Engine)]
+        public static extern int Release();
+
+        [DllImport(Engine)]
+        public static extern int GetSystemResInfo(ref SystemResInfo info);
+    }
+}

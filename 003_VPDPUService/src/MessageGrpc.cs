@@ -20,7 +20,7 @@ namespace VPDPUService
             ServiceMonitor.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_recv0");
             try
             {
-                if (msgType > 0 && msgType < (int)EMESSAGE_TYPE.JSON_MSG_END)
+                if ((msgType > 0 && msgType < (int)EMESSAGE_TYPE.JSON_MSG_END) || msgType == (int)EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL)
                 {
                     if (msgType != (int)EMESSAGE_TYPE.QUERY_DIE_DB_RES_STATUS)
                     {

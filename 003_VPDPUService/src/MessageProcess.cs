@@ -23,6 +23,8 @@ namespace VPDPUService
             { EMESSAGE_TYPE.SET_DIE_DIE_PARA, JsonMsgProc4DIE2DIEPara},
 
             { EMESSAGE_TYPE.SAVE_REG_INFO, JsonMsgProc4SaveRegInfo },
+            { EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL, JsonMsgProc4SetDpuResInfoInterval },
+            { EMESSAGE_TYPE.PATCH_ROLLBACK, JsonMsgProc4PatchRollback },
         };
 
 
@@ -102,6 +104,13 @@ namespace VPDPUService
 
         private static string JsonMsgProc4PatchUpgrade(string jsonStr)
         {
+            Patch.GetInstance().upgrade(JsonHelper.JsonToObject<JMPatchInfo>(jsonStr));
+            return null;
+        }
+
+        private static string JsonMsgProc4PatchRollback(string jsonStr)
+        {
+            Patch.GetInstance().rollback();
             return null;
         }
 

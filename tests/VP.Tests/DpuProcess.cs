@@ -1,0 +1,81 @@
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using common;
+using VPGrpc;
+using VPMCUService;
+using Xunit;
+
+namespace VP.Tests
+{
+    /// <summary>
+    /// The DPU run as its own process from its own output folder (its appsettings.json: 127.0.0.1:15821),
+    /// added at the MCU and waited for until its heartbeat makes it online.
+    /// </summary>
+    public sealed class DpuProcess : IDisposable
+    {
+        public const int Port = 15821;
+        public static readonly string Id = tools.CreateDevID("127.0.0.1", Port);
+        public static readonly string Folder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory,
+            "../../../../../003_VPDPUService/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0"));
+
+        public readonly ConcurrentQueue<string> Output = new ConcurrentQueue<string>();
+        readonly McuFixture _mcu;
+        Process _process;
+
+        public DpuProcess(McuFixture mcu)
+        {
+            _mcu = mcu;
+            var dev = new JMBaseDeviceInfo { DeviceName = "dpu-process", DevIp = "127.0.0.1", DevPort = Port, DeviceType = 1 };
+            mcu.Send(EMESSAGE_TYPE.ADD_DEVICE, JsonHelper.ObjectToJSON(dev));
+            Start();
+        }
+
+        public void Start()
+        {
+            var info = new ProcessStartInfo("dotnet", "VPDPUService.dll")
+            {
+                WorkingDirectory = Folder,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            _process = Process.Start(info);
+            _process.OutputDataReceived += (s, e) => { if (e.Data != null) Output.Enqueue(e.Data); };
+            _process.ErrorDataReceived += (s, e) => { if (e.Data != null) Output.Enqueue(e.Data); };
+            _process.BeginOutputReadLine();
+            _process.BeginErrorReadLine();
+            Assert.True(WaitUntil(() => DeviceManager.GetInstance().GetDpuInfo(Id)?.DPUDeviceStatus == 0), "DPU not online");
+        }
+
+        public bool HasExited => _process.HasExited;
+
+        public static bool WaitUntil(Func<bool> condition, int seconds = 20)
+        {
+            var end = DateTime.UtcNow.AddSeconds(seconds);
+            while (DateTime.UtcNow < end)
+            {
+                if (condition())
+                    return true;
+                Thread.Sleep(100);
+            }
+            return condition();
+        }
+
+        /// <summary>Waits for a line of the DPU's output (its log, the engine's lines) holding the text.</summary>
+        public bool Said(string text, int seconds = 10) => WaitUntil(() => Output.Any(l => l.Contains(text)), seconds);
+
+        public StringMsg Send(EMESSAGE_TYPE type, string msg)
+        {
+            var client = new GrpcClient();
+            Assert.True(client.init("127.0.0.1:" + Port, 5));
+            return client.GPRtInterface(msg, (int)type);
+        }
+
+        public void Dispose()
+        {
+            if (!_process.HasExited)
+                _process.Kill();
+            _process.WaitForExit();
+            _mcu.Send(EMESSAGE_TYPE.DEL_DEVICE, JsonHelper.ObjectToJSON(new JMBaseDeviceInfo { DeviceID = Id }));
+        }
+    }
+}
