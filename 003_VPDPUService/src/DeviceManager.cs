@@ -45,7 +45,7 @@ namespace VPDPUService
                 DevPort = GlobalCfg.local_port,
                 PatchVersion = string.Join(".", Patch.GetInstance().version_number),
             };
-            _device_info.ServiceStartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            _device_info.ServiceStartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
             _device_info.ServiceVersion = typeof(DeviceManager).Assembly.GetName().Version.ToString();
             _device_info.DPUDeviceStatus = (int)EDPU_DEVICE_STATUS.ONLINE;
         }
@@ -83,7 +83,6 @@ namespace VPDPUService
                 try
                 {
                     _device_info.KeepTimeStamp = tools.getTime13();
-                    _device_info.BaseInfo.PatchVersion = string.Join(".", Patch.GetInstance().version_number);
                     _device_info.ResInfo = StormInspectMng.GetInstance().GetSystemResInfo();
                     SendMsgToMCU(JsonHelper.ObjectToJSON(_device_info), (int)EMESSAGE_TYPE.KEEP_ALIVE);
                 }

@@ -25,8 +25,8 @@ namespace VPDPUService
         }
 
 
-        string upgrade_dir = System.Threading.Thread.GetDomain().BaseDirectory + @"\upgrade";
-        string rollback_dir = System.Threading.Thread.GetDomain().BaseDirectory + @"\rollback";
+        string upgrade_dir = System.Threading.Thread.GetDomain().BaseDirectory + "upgrade";
+        string rollback_dir = System.Threading.Thread.GetDomain().BaseDirectory + "rollback";
         string version_file_name = "version.txt";
         public int[] version_number = new int[2];
         string work_dir = System.Threading.Thread.GetDomain().BaseDirectory;
@@ -36,7 +36,7 @@ namespace VPDPUService
             if(!System.IO.Directory.Exists(upgrade_dir)) System.IO.Directory.CreateDirectory(upgrade_dir);
             if (!System.IO.Directory.Exists(rollback_dir)) System.IO.Directory.CreateDirectory(rollback_dir);
 
-            string file_path = work_dir + @"\" + version_file_name;
+            string file_path = work_dir + "/" + version_file_name;
             if (!System.IO.File.Exists(file_path))
             {
                 System.IO.File.Create(file_path).Dispose();
@@ -71,7 +71,7 @@ namespace VPDPUService
             JMPatchResult result = new JMPatchResult();
             result.DevID = DeviceManager.GetInstance()._device_info.BaseInfo.DeviceID;
 
-            string file_path = work_dir + @"\" + version_file_name;
+            string file_path = work_dir + "/" + version_file_name;
 
             if(!System.IO.Directory.Exists(upgrade_dir))
             {
@@ -81,7 +81,7 @@ namespace VPDPUService
 
             foreach(string str in PatchInfo.patch_file_paths)
             {
-                if(!FTPHelper.download(str, upgrade_dir + @"\" + System.IO.Path.GetFileName(str)))
+                if(!FTPHelper.download(str, upgrade_dir + "/" + System.IO.Path.GetFileName(str)))
                 {
                     System.IO.Directory.Delete(upgrade_dir,true);
                     VOS_Log.ErrorFormatted("patch upgrade error, failed to download file: {0}", str);
@@ -96,7 +96,7 @@ namespace VPDPUService
 
 
             System.IO.FileInfo file_info = new System.IO.FileInfo(file_path);
-            file_info.CopyTo(rollback_dir + @"\" + version_file_name, true);
+            file_info.CopyTo(rollback_dir + "/" + version_file_name, true);
 
             WriteVersion2File(PatchInfo.version);
 
@@ -137,8 +137,8 @@ namespace VPDPUService
             foreach(string str in backfiles)
             {
                 var info = new System.IO.FileInfo(str);
-                info.CopyTo(upgrade_dir + @"\" + info.Name);
-                VOS_Log.InfoFormatted("patch rollback: {0} copy to {1}", str, upgrade_dir + @"\" + info.Name);
+                info.CopyTo(upgrade_dir + "/" + info.Name);
+                VOS_Log.InfoFormatted("patch rollback: {0} copy to {1}", str, upgrade_dir + "/" + info.Name);
 
             }
 
@@ -149,7 +149,7 @@ namespace VPDPUService
 
         private void WriteVersion2File(string version)
         {
-            string file_path = work_dir + @"\" + version_file_name;
+            string file_path = work_dir + "/" + version_file_name;
             if(!System.IO.File.Exists(file_path))
             {
                 System.IO.File.Create(file_path).Dispose();

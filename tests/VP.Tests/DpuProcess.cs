@@ -20,11 +20,14 @@ namespace VP.Tests
 
         public readonly ConcurrentQueue<string> Output = new ConcurrentQueue<string>();
         readonly McuFixture _mcu;
+        readonly bool _underDaemon;
         Process _process;
 
-        public DpuProcess(McuFixture mcu)
+        /// <summary>With underDaemon, the DPU runs as the child of the VPDaemon stand-in on Port - 1.</summary>
+        public DpuProcess(McuFixture mcu, bool underDaemon = false)
         {
             _mcu = mcu;
+            _underDaemon = underDaemon;
             var dev = new JMBaseDeviceInfo { DeviceName = "dpu-process", DevIp = "127.0.0.1", DevPort = Port, DeviceType = 1 };
             mcu.Send(EMESSAGE_TYPE.ADD_DEVICE, JsonHelper.ObjectToJSON(dev));
             Start();
@@ -32,7 +35,8 @@ namespace VP.Tests
 
         public void Start()
         {
-            var info = new ProcessStartInfo("dotnet", "VPDPUService.dll")
+            string daemon = Path.Combine(Folder, "../../../../stubs/VPDaemon/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0/VPDaemon.dll");
+            var info = new ProcessStartInfo("dotnet", _underDaemon ? $"{daemon} {Port - 1} dotnet VPDPUService.dll" : "VPDPUService.dll")
             {
                 WorkingDirectory = Folder,
                 RedirectStandardOutput = true,
@@ -73,7 +77,7 @@ namespace VP.Tests
         public void Dispose()
         {
             if (!_process.HasExited)
-                _process.Kill();
+                _process.Kill(true);
             _process.WaitForExit();
             _mcu.Send(EMESSAGE_TYPE.DEL_DEVICE, JsonHelper.ObjectToJSON(new JMBaseDeviceInfo { DeviceID = Id }));
         }
