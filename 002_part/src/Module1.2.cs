@@ -466,7 +466,7 @@ internal unsafe partial class Module1 {
         // Zero and the all-ones value (INVALID_HANDLE_VALUE in Win32) are not real handles, so
         // they are never passed to CloseHandle.
         if (handle != 0UL && handle != ulong.MaxValue) {
-            CloseHandle(handle);
+            CloseHandle((void*)handle);
         }
     }
 
@@ -476,7 +476,7 @@ internal unsafe partial class Module1 {
         handle = (ulong)(*((long*)(self)));
         // Same guard as CloseManagedHandle, against null and INVALID_HANDLE_VALUE.
         if (handle != 0UL && handle != ulong.MaxValue) {
-            CloseHandle(handle);
+            CloseHandle((void*)handle);
         }
     }
 
@@ -1512,7 +1512,7 @@ internal unsafe partial class Module1 {
 
     internal static void ReleaseBoostHm(boost.hm* self)
     {
-        leu(*((long*)(self)));
+        leu((boost.detail.basic_timed_mutex*)*((long*)(self)));
     }
 
     /// <summary>
