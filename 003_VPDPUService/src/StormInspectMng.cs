@@ -50,30 +50,31 @@ namespace VPDPUService
 
         public void SetDie2DBPara(JMInspectPara para)
         {
-            _strip_nos = para.m_strip_nos ?? new int[0];
-            var core = JsonHelper.JsonToObject<JMInspectPara_core>(para.m_algo_para);
-            var stPara = new InspectPara();
-            StructAndClassConverter.JMClass2Struct(core, ref stPara);
-            int ret = stormInterface.SetInspectPara(stPara);
-            VOS_Log.InfoFormatted("set die2db para, strips: {0}, ret: {1}", string.Join(" ", _strip_nos), ret);
+            SetInspectPara("die2db", para.m_strip_nos, JsonHelper.JsonToObject<JMInspectPara_core>(para.m_algo_para));
         }
 
         public void SetDie2DiePara(JMDie2DiePara para)
         {
-            _strip_nos = para.m_strip_nos ?? new int[0];
+            SetInspectPara("die2die", para.m_strip_nos, para);
+        }
+
+        /// <summary>Keeps this DPU's strip numbers and gives the engine the InspectPara copied from source.</summary>
+        private void SetInspectPara<T>(string kind, int[] stripNos, T source)
+        {
+            _strip_nos = stripNos ?? new int[0];
             var stPara = new InspectPara();
-            StructAndClassConverter.JMClass2Struct(para, ref stPara);
+            StructAndClassConverter.JMClass2Struct(source, ref stPara);
             int ret = stormInterface.SetInspectPara(stPara);
-            VOS_Log.InfoFormatted("set die2die para, strips: {0}, ret: {1}", string.Join(" ", _strip_nos), ret);
+            VOS_Log.InfoFormatted("set {0} para, strips: {1}, ret: {2}", kind, string.Join(" ", _strip_nos), ret);
         }
 
         public void AddStripData(StripInfo info)
         {
             var data = new List<byte>();
+            Directory.CreateDirectory(GlobalCfg.tmp_path);
             foreach (string path in info.paths ?? new string[0])
             {
                 string local = Path.Combine(GlobalCfg.tmp_path, Path.GetFileName(path));
-                Directory.CreateDirectory(GlobalCfg.tmp_path);
                 if (!FTPHelper.download(path, local))
                 {
                     VOS_Log.ErrorFormatted("strip {0} not inspected, download failed: {1}", info.strip_no, path);

@@ -47,7 +47,7 @@ namespace VP.Tests
             var renamed = new JMBaseDeviceInfo { DeviceID = id, DeviceName = "renamed-dpu" };
             Assert.Equal(0, Dev(EMESSAGE_TYPE.UPDATE_DEVICE, renamed).ret);
             Assert.Equal("renamed-dpu", Query(id).BaseInfo.DeviceName);
-            Assert.Equal(1, McuFixture.Sql($"SELECT * FROM tbl_device WHERE id = '{id}' AND name = 'renamed-dpu';").Count);
+            Assert.Equal(1, McuFixture.Sql($"SELECT * FROM tbl_device WHERE id = '{id}' AND name = 'renamed-dpu';"));
 
             var unknown = new JMBaseDeviceInfo { DeviceID = "no-such-id", DeviceName = "x" };
             Assert.Equal(ErrorCode.device_not_exist, Dev(EMESSAGE_TYPE.UPDATE_DEVICE, unknown).ret);
@@ -55,7 +55,7 @@ namespace VP.Tests
 
             Assert.Equal(0, Dev(EMESSAGE_TYPE.DEL_DEVICE, renamed).ret);
             Assert.Null(Query(id));
-            Assert.Equal(0, McuFixture.Sql($"SELECT * FROM tbl_device WHERE id = '{id}';").Count);
+            Assert.Equal(0, McuFixture.Sql($"SELECT * FROM tbl_device WHERE id = '{id}';"));
         }
 
         [Fact]

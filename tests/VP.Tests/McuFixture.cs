@@ -28,13 +28,14 @@ namespace VP.Tests
             Assert.True(Client.init("127.0.0.1:15810", 5));
         }
 
-        public static DataRowsResult Sql(string sql)
+        /// <summary>Runs SQL on the MCU's database; the number of rows it returns.</summary>
+        public static int Sql(string sql)
         {
             var db = CommonFactory.CreateInstance(CommonData.SqlServer, GlobalCfg.db_connect_str);
             Assert.NotNull(db);
             try
             {
-                return new DataRowsResult(db.ExeForDtl(sql));
+                return db.ExeForDtl(sql).Rows.Count;
             }
             finally
             {
@@ -48,13 +49,6 @@ namespace VP.Tests
         }
 
         public static T Json<T>(string json) => JsonHelper.JsonToObject<T>(json);
-    }
-
-    public class DataRowsResult
-    {
-        public readonly System.Data.DataTable Table;
-        public DataRowsResult(System.Data.DataTable t) { Table = t; }
-        public int Count => Table.Rows.Count;
     }
 
     /// <summary>A subscriber on the MCU's publisher: frames as (type, payload text).</summary>

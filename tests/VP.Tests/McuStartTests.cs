@@ -24,7 +24,7 @@ namespace VP.Tests
             var all = McuFixture.Json<JMDPUDeviceInfos>(_mcu.Send(EMESSAGE_TYPE.QUERY_DEVICE, "{\"IsQueryAll\":1}").Msg);
             var found = Assert.Single(all.infos, i => i.BaseInfo.DeviceName == "start-dpu");
             Assert.Equal(tools.CreateDevID("127.0.0.9", 17001), found.BaseInfo.DeviceID);
-            Assert.Equal(1, McuFixture.Sql("SELECT * FROM tbl_device WHERE name = 'start-dpu' AND port = 17001;").Count);
+            Assert.Equal(1, McuFixture.Sql("SELECT * FROM tbl_device WHERE name = 'start-dpu' AND port = 17001;"));
         }
     }
 }
