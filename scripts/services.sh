@@ -1,14 +1,14 @@
 #!/usr/bin/env bash
 # Installs (from Debian's packages, when missing) and starts what the services need on this
 # machine: MariaDB on 127.0.0.1:3306 with the MCU's schema (database, user and password vpmcu),
-# and an FTP server (pyftpdlib) on 127.0.0.1:2121 for the DPU. Safe to run twice.
+# and an FTP server (vsftpd, scripts/vsftpd.conf) on 127.0.0.1:2121 for the DPU. Safe to run twice.
 set -eu
 root=$(cd "$(dirname "$0")/.." && pwd)
 ftp_root=${FTP_ROOT:-/tmp/vp_ftp}
 
 missing=""
 command -v mariadbd >/dev/null 2>&1 || [ -x /usr/sbin/mariadbd ] || missing="$missing mariadb-server"
-/usr/bin/python3 -c 'import pyftpdlib' >/dev/null 2>&1 || missing="$missing python3-pyftpdlib"
+[ -x /usr/sbin/vsftpd ] || missing="$missing vsftpd"
 if [ -n "$missing" ]; then
     export DEBIAN_FRONTEND=noninteractive
     apt-get update -qq
@@ -31,8 +31,11 @@ SQL
 mariadb -u root vpmcu < "$root/004_VPMCUService/sql/schema.sql"
 
 if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
-    mkdir -p "$ftp_root"
-    (setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$ftp_root" -u vpftp -P vpftp >/tmp/ftp.log 2>&1 &)
+    # The FTP user logs in through PAM, which wants a shell listed in /etc/shells.
+    id vpftp >/dev/null 2>&1 || useradd -M -d "$ftp_root" -s /bin/sh vpftp
+    echo vpftp:vpftp | chpasswd
+    mkdir -p "$ftp_root" /var/run/vsftpd/empty && chown -R vpftp "$ftp_root"
+    (setsid /usr/sbin/vsftpd "$root/scripts/vsftpd.conf" -olocal_root="$ftp_root" >/tmp/ftp.log 2>&1 &)
     for _ in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null && break; sleep 1; done
 fi
 echo "MariaDB on 127.0.0.1:3306 and FTP on 127.0.0.1:2121 ($ftp_root) are running"
