@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Installs (from Debian's packages, when missing) and starts what the services need on this
-# machine: MariaDB on 127.0.0.1:3306 with the MCU's schema (database, user and password vpmcu),
-# and an FTP server (vsftpd, scripts/vsftpd.conf) on 127.0.0.1:2121 for the DPU. Safe to run twice.
+# machine: MariaDB on 127.0.0.1:3306 with the MCU's schema (database, user and password vpmcu; the
+# tests' own database vpmcu_test beside it), and an FTP server (vsftpd, scripts/vsftpd.conf) on
+# 127.0.0.1:2121 for the DPU. Safe to run twice.
 set -eu
 root=$(cd "$(dirname "$0")/.." && pwd)
 ftp_root=${FTP_ROOT:-/tmp/vp_ftp}
@@ -21,14 +22,17 @@ if ! mysqladmin ping --silent >/dev/null 2>&1; then
     (setsid /usr/sbin/mariadbd --user=mysql --bind-address=127.0.0.1 --port=3306 >/tmp/mariadb.log 2>&1 &)
     for _ in $(seq 60); do mysqladmin ping --silent >/dev/null 2>&1 && break; sleep 1; done
 fi
+# vpmcu is the MCU's; vpmcu_test, with the same schema, is the tests' own.
+for db in vpmcu vpmcu_test; do
 mariadb -u root <<SQL
-CREATE DATABASE IF NOT EXISTS vpmcu;
+CREATE DATABASE IF NOT EXISTS $db;
 CREATE USER IF NOT EXISTS 'vpmcu'@'localhost' IDENTIFIED BY 'vpmcu';
 CREATE USER IF NOT EXISTS 'vpmcu'@'127.0.0.1' IDENTIFIED BY 'vpmcu';
-GRANT ALL ON vpmcu.* TO 'vpmcu'@'localhost';
-GRANT ALL ON vpmcu.* TO 'vpmcu'@'127.0.0.1';
+GRANT ALL ON $db.* TO 'vpmcu'@'localhost';
+GRANT ALL ON $db.* TO 'vpmcu'@'127.0.0.1';
 SQL
-mariadb -u root vpmcu < "$root/004_VPMCUService/sql/schema.sql"
+mariadb -u root $db < "$root/004_VPMCUService/sql/schema.sql"
+done
 
 if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
     # The FTP user logs in through PAM, which wants a shell listed in /etc/shells.

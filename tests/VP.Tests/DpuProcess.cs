@@ -8,15 +8,29 @@ using Xunit;
 namespace VP.Tests
 {
     /// <summary>
-    /// The DPU run as its own process from its own output folder (its appsettings.json: 127.0.0.1:15821),
-    /// added at the MCU and waited for until its heartbeat makes it online.
+    /// The DPU run as its own process from a copy of its output folder, made anew each test run, so that
+    /// the patches the tests apply leave its build alone (its appsettings.json: 127.0.0.1:15821); added
+    /// at the MCU and waited for until its heartbeat makes it online.
     /// </summary>
     public sealed class DpuProcess : IDisposable
     {
         public const int Port = 15821;
         public static readonly string Id = tools.CreateDevID("127.0.0.1", Port);
-        public static readonly string Folder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory,
-            "../../../../../003_VPDPUService/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0"));
+        static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
+        public static readonly string Folder = Copy(Path.Combine(Root, "003_VPDPUService/bin", Configuration, "net10.0"),
+            Path.Combine(AppContext.BaseDirectory, "dpu"));
+
+        static string Copy(string from, string to)
+        {
+            if (Directory.Exists(to))
+                Directory.Delete(to, true);
+            foreach (string dir in Directory.GetDirectories(from, "*", SearchOption.AllDirectories).Prepend(from))
+                Directory.CreateDirectory(Path.Combine(to, Path.GetRelativePath(from, dir)));
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+                File.Copy(file, Path.Combine(to, Path.GetRelativePath(from, file)));
+            return to;
+        }
 
         public readonly ConcurrentQueue<string> Output = new ConcurrentQueue<string>();
         readonly McuFixture _mcu;
@@ -35,7 +49,7 @@ namespace VP.Tests
 
         public void Start()
         {
-            string daemon = Path.Combine(Folder, "../../../../stubs/VPDaemon/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0/VPDaemon.dll");
+            string daemon = Path.Combine(Root, "stubs/VPDaemon/bin", Configuration, "net10.0/VPDaemon.dll");
             var info = new ProcessStartInfo("dotnet", _underDaemon ? $"{daemon} {Port - 1} dotnet VPDPUService.dll" : "VPDPUService.dll")
             {
                 WorkingDirectory = Folder,

@@ -12,7 +12,8 @@ using Xunit;
 namespace VP.Tests
 {
     /// <summary>
-    /// Starts the MCU once in this process, as its Program does on Linux, on tables emptied first.
+    /// Starts the MCU once in this process, as its Program does on Linux, on the tables of the tests' own
+    /// database (vpmcu_test, made by scripts/services.sh), emptied first.
     /// </summary>
     public class McuFixture
     {
@@ -20,6 +21,7 @@ namespace VP.Tests
 
         public McuFixture()
         {
+            GlobalCfg.db_connect_str = "Server=127.0.0.1;Port=3306;Database=vpmcu_test;User ID=vpmcu;Password=vpmcu;";
             Sql("DELETE FROM tbl_device;");
             Sql("DELETE FROM tbl_strip_task;");
             // A row left by an earlier run, which the MCU must load back at its start.
@@ -28,7 +30,7 @@ namespace VP.Tests
             Assert.True(Client.init("127.0.0.1:15810", 5));
         }
 
-        /// <summary>Runs SQL on the MCU's database; the number of rows it returns.</summary>
+        /// <summary>Runs SQL on the MCU's (test) database; the number of rows it returns.</summary>
         public static int Sql(string sql)
         {
             var db = CommonFactory.CreateInstance(CommonData.SqlServer, GlobalCfg.db_connect_str);
