@@ -21,9 +21,8 @@ namespace VPMCUService
     class DeviceManager
     {
         /// <summary>
-        /// Guards _dpu_list. GetDpuConnect takes it while holding _dpu_connect_lock, and
-        /// DPUTimerWork takes _dpu_connect_lock while holding it, so two threads entering those
-        /// paths can each wait on the lock the other holds.
+        /// Guards _dpu_list. GetDpuConnect takes it while holding _dpu_connect_lock, so no path
+        /// takes _dpu_connect_lock while holding it.
         /// </summary>
         private readonly object _dpu_info_lock = new object();
         private Dictionary<string, JMDPUDeviceInfo> _dpu_list
@@ -181,13 +180,18 @@ namespace VPMCUService
                 }
                 else
                 {
-                    // The entry is removed from memory before the database row is deleted. Any
-                    // cached gRPC client for this ID stays in _dpu_connect_cache.
+                    // The entry is removed from memory before the database row is deleted.
                     _dpu_list.Remove(info.DeviceID);
 
                     // save db
                     TableDevice.Delete(info.DeviceID);
                 }
+            }
+
+            // The cached gRPC client for this ID goes too, after _dpu_info_lock is released.
+            lock (_dpu_connect_lock)
+            {
+                _dpu_connect_cache.Remove(info.DeviceID);
             }
 
             ret.ret = ErrorCode.success;
@@ -349,6 +353,8 @@ namespace VPMCUService
         private void UpdateDPUDevInfoV2(JMDPUDeviceInfo info)
         {
             info.KeepTimeStamp = Interlocked.Read(ref _mcu_time_count);
+            // Saved before BaseInfo is swapped for the stored one below.
+            string patchVersion = info.BaseInfo.PatchVersion;
             lock (_dpu_info_lock)
             {
                 if (!_dpu_list.ContainsKey(info.BaseInfo.DeviceID))
@@ -367,9 +373,8 @@ namespace VPMCUService
                 var bk = p_Info.BaseInfo;
                 p_Info = info;
                 p_Info.BaseInfo = bk;
-                // info.BaseInfo still refers to the incoming object here, so the heartbeat's
-                // PatchVersion is copied onto the stored BaseInfo.
-                p_Info.BaseInfo.PatchVersion = info.BaseInfo.PatchVersion;
+                // The heartbeat's PatchVersion is copied onto the stored BaseInfo.
+                p_Info.BaseInfo.PatchVersion = patchVersion;
 
                 _dpu_list[info.BaseInfo.DeviceID] = p_Info;
             }
@@ -388,8 +393,8 @@ namespace VPMCUService
             }
             
             // The query runs outside the lock so database latency does not block heartbeats.
-            // Because of that, a heartbeat in V2 mode could add an ID in between, and Add would
-            // then throw on the duplicate key.
+            // Because of that, a heartbeat in V2 mode could add an ID in between; that entry is
+            // kept.
             List<JMBaseDeviceInfo> dbInfo = TableDevice.QueryAllDevInfo();
 
             lock (_dpu_info_lock)
@@ -401,7 +406,7 @@ namespace VPMCUService
                     // Loaded units start offline until their first heartbeat.
                     info.DPUDeviceStatus = 1;
 
-                    _dpu_list.Add(item.DeviceID, info);
+                    _dpu_list.TryAdd(item.DeviceID, info);
                 }
             }
         }
@@ -423,7 +428,7 @@ namespace VPMCUService
             lock (_dpu_connect_lock)
             {
                 // A cached client is returned without checking the unit's current status. Entries
-                // are dropped only on timeout or reset.
+                // are dropped only on timeout, delete or reset.
                 if (_dpu_connect_cache.ContainsKey(DdvId))
                 {
                     return _dpu_connect_cache[DdvId];
@@ -725,16 +730,6 @@ namespace VPMCUService
                         // Publishes while holding _dpu_info_lock.
                         ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_DEVICE_STATUS_CHANGE,
                             JsonHelper.ObjectToJSON(item.Value));
-
-                        // removove connect
-                        lock (_dpu_connect_lock)
-                        {
-                            if (_dpu_connect_cache.ContainsKey(item.Key))
-                            {
-                                _dpu_connect_cache.Remove(item.Key);
-                            }
-                        }
-
                     }
                 }
                 for (int i = tempDel.Count - 1; i >= 0; i--)
@@ -750,6 +745,15 @@ namespace VPMCUService
                     {
                         _dpu_list.Remove(tempDel[i]);
                     }
+                }
+            }
+
+            // removove connect, after _dpu_info_lock is released
+            lock (_dpu_connect_lock)
+            {
+                foreach (string id in tempDel)
+                {
+                    _dpu_connect_cache.Remove(id);
                 }
             }
         }
@@ -819,28 +823,32 @@ namespace VPMCUService
         {
             --_dev_updata_time;
             --_poll_log_time;
-            // The timer is stopped while the work runs, so ticks do not overlap. An exception in
-            // this work skips the restart below and the timer stays stopped.
+            // The timer is stopped while the work runs, so ticks do not overlap. It is started
+            // again even when the work throws.
             _dev_timer.Stop();
-
-            DPUTimerWork();
-
-            if (_dev_updata_time == 0)
+            try
             {
-                loadDevInfoFromDB();
-                // After the first run the interval grows to 10 ticks, about 15 s. A decrement from
-                // 0 would wrap the UInt32, but each counter is reset here whenever it reaches 0.
-                _dev_updata_time = 10;
-            }
+                DPUTimerWork();
 
-            if(_poll_log_time == 0)
+                if (_dev_updata_time == 0)
+                {
+                    loadDevInfoFromDB();
+                    // After the first run the interval grows to 10 ticks, about 15 s. A decrement from
+                    // 0 would wrap the UInt32, but each counter is reset here whenever it reaches 0.
+                    _dev_updata_time = 10;
+                }
+
+                if(_poll_log_time == 0)
+                {
+                    pollLog();
+                    // Every 20 ticks, about 30 s.
+                    _poll_log_time = 20;
+                }
+            }
+            finally
             {
-                pollLog();
-                // Every 20 ticks, about 30 s.
-                _poll_log_time = 20;
+                _dev_timer.Start();
             }
-
-            _dev_timer.Start();
         }
 
         private void timerCall(object source, ElapsedEventArgs e)

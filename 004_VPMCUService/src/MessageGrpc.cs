@@ -86,7 +86,7 @@ namespace VPMCUService
 
             if (temlist.Count == 0)
             {
-                return null;
+                return new StringMsg { Code = 0 };
             }
 
             if (37 < msgType && 43 > msgType)
@@ -106,7 +106,13 @@ namespace VPMCUService
 
         public override async Task GPSSInterface(StringMsg request, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
         {
-            string filePath = request.Msg;
+            // Only files inside the service's working folder are sent.
+            string folder = Path.GetFullPath("./");
+            string filePath = Path.GetFullPath(request.Msg, folder);
+            if (!filePath.StartsWith(folder, StringComparison.Ordinal))
+            {
+                throw new RpcException(new Status(StatusCode.PermissionDenied, "file outside the service folder"));
+            }
             using (var fs = File.OpenRead(filePath))
             {
                 var buffer = new byte[1024 * 1024];

@@ -246,7 +246,7 @@ namespace VPMCUService
             }
             else if (EMESSAGE_TYPE.RELEASE_STRIP == msgType)
             {
-                TaskManager.GetInstance().ReleaseStripData(BitConverter.ToInt32(msgData, 0));
+                resultData = BitConverter.GetBytes(TaskManager.GetInstance().ReleaseStripData(BitConverter.ToInt32(msgData, 0)));
             }
             else if (EMESSAGE_TYPE.SET_ORGGDS_FLAG == msgType || EMESSAGE_TYPE.SET_ALLMASK_FLAG == msgType)
             {

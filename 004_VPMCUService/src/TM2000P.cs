@@ -56,7 +56,10 @@ namespace VPMCUService
             lock (_lock_dpu2oh)
             {
                 _dpu_optical_head.Clear();
-                _strip_no_devid.Clear();
+                lock (_lock_strip_nd)
+                {
+                    _strip_no_devid.Clear();
+                }
             }
 
             lock(_lock_strip_infos)
@@ -131,12 +134,16 @@ namespace VPMCUService
         /// </summary>
         public int AddStripData(StripInfo info)
         {
-            if (!_strip_no_devid.ContainsKey(info.strip_no * 1000 + info.optical_head_id))
+            string devid;
+            lock (_lock_strip_nd)
             {
-                VOS_Log.ErrorFormatted("add strip error, no: {0}", info.strip_no);
-                return -1;
+                if (!_strip_no_devid.ContainsKey(info.strip_no * 1000 + info.optical_head_id))
+                {
+                    VOS_Log.ErrorFormatted("add strip error, no: {0}", info.strip_no);
+                    return -1;
+                }
+                devid = _strip_no_devid[info.strip_no * 1000 + info.optical_head_id];
             }
-            string devid = _strip_no_devid[info.strip_no * 1000 + info.optical_head_id];
             info.DevId = devid;
             info.status = (int)StripProcessStatus.STRIP_STATUS_INIT;
             // A key present with an empty device id is logged and reported as success (0), not as
@@ -184,9 +191,9 @@ namespace VPMCUService
             {
                 if(_strip_infos.ContainsKey(no))
                 {
-                    // The set is read outside the lock after this point, so an AddStripData
-                    // running at the same time can change it during the loop.
-                    set = _strip_infos[no];
+                    // A copy is read outside the lock after this point, so an AddStripData
+                    // running at the same time cannot change it during the loop.
+                    set = new HashSet<string>(_strip_infos[no]);
                 }
                 else
                 {
@@ -195,9 +202,13 @@ namespace VPMCUService
                 }
             }
 
-            // A key found in _strip_infos is also expected in _strip_no_devid; if the device maps
-            // were cleared after caching, this indexer throws KeyNotFoundException.
-            string devid = _strip_no_devid[no];
+            // A key found in _strip_infos may be gone from _strip_no_devid once the device maps
+            // are cleared; devid is then null and nothing is resent.
+            string devid;
+            lock (_lock_strip_nd)
+            {
+                _strip_no_devid.TryGetValue(no, out devid);
+            }
             if (string.IsNullOrEmpty(devid))
             {
                 VOS_Log.ErrorFormatted("重新发送条带数据时暂时未发现该设备，no: {0}", no);
@@ -220,13 +231,18 @@ namespace VPMCUService
         }
 
         /// <summary>
-        /// Throws KeyNotFoundException if the strip was never recorded through UpdateTaskStatus.
+        /// Returns -1 if the strip was never recorded through UpdateTaskStatus.
         /// </summary>
         public int ReleaseStripData(int stripNo)
         {
             StripInfo info = null;
             lock (_lock_strip)
             {
+                if (!StripDic.ContainsKey(stripNo))
+                {
+                    VOS_Log.ErrorFormatted("release strip error, no: {0}", stripNo);
+                    return -1;
+                }
                 info = StripDic[stripNo];
             }
 
@@ -235,9 +251,21 @@ namespace VPMCUService
             lock (_lock_strip)
             {
                 StripDic.Remove(stripNo);
+                RemoveOneTask2DB(stripNo);
             }
 
             return 0;
+        }
+
+        /// <summary>
+        /// How many heads have DPUs bound to them.
+        /// </summary>
+        private int BoundHeadCount()
+        {
+            lock (_lock_dpu2oh)
+            {
+                return _dpu_optical_head.Values.Distinct().Count();
+            }
         }
 
         /// <summary>
@@ -249,7 +277,7 @@ namespace VPMCUService
             JMResult resault = new JMResult();
 
             int oh_total = optical_head_total;
-            if (_dpu_optical_head.Count > oh_total)
+            if (BoundHeadCount() > oh_total)
             {
                 resault.ret = -2;
                 resault.message = "当前系统中相关参数数量已超过最大值";
@@ -309,7 +337,7 @@ namespace VPMCUService
             JMDie2dbSetParaResault resault = new JMDie2dbSetParaResault();
             int oh_id = para.m_optical_head_id;
             int oh_total = para.m_optical_head_total;
-            if (_dpu_optical_head.Count > oh_total)
+            if (BoundHeadCount() > oh_total)
             {
                 resault.ret = -2;
                 resault.msg = "当前系统中相关参数数量已超过最大值";
@@ -339,7 +367,7 @@ namespace VPMCUService
                 {
                     if (_dpu_optical_head.ContainsKey(item.BaseInfo.DeviceID)) continue;
                     // DPUs are bound as they are taken. If fewer than dpu_oh_num are free, the
-                    // ones already bound stay bound even though the call fails.
+                    // ones taken are freed again below and the call fails.
                     _dpu_optical_head.Add(item.BaseInfo.DeviceID, para.m_optical_head_id);
                 }
 
@@ -352,6 +380,7 @@ namespace VPMCUService
 
             if (ids.Count != dpu_oh_num)
             {
+                UnbindDpus(ids);
                 resault.ret = -2;
                 resault.msg = string.Format("未按照计划分配dpu资源，dpu_oh_num {0}, count: {1}", dpu_oh_num, ids.Count);
                 return resault;
@@ -372,7 +401,7 @@ namespace VPMCUService
             JMDie2dbSetParaResault resault = new JMDie2dbSetParaResault();
             int oh_id = para.m_optical_head_id;
             int oh_total = para.m_optical_head_total;
-            if (_dpu_optical_head.Count > oh_total)
+            if (BoundHeadCount() > oh_total)
             {
                 return -2;
             }
@@ -407,6 +436,7 @@ namespace VPMCUService
 
             if (ids.Count != dpu_oh_num)
             {
+                UnbindDpus(ids);
                 return -5;
             }
 
@@ -414,6 +444,17 @@ namespace VPMCUService
             SetDie2DiePara2Dpu(ids, para);
 
             return 0;
+        }
+
+        /// <summary>
+        /// Frees DPUs that a failed allocation took for its head.
+        /// </summary>
+        private void UnbindDpus(List<string> ids)
+        {
+            lock (_lock_dpu2oh)
+            {
+                ids.ForEach(id => _dpu_optical_head.Remove(id));
+            }
         }
 
         /// <summary>
@@ -436,7 +477,10 @@ namespace VPMCUService
                 for (int i = 0; i < num; ++i)
                 {
                     int no = start + dpu_num * i + para.m_start_strip_no;
-                    _strip_no_devid[no * 1000 + para.m_optical_head_id] = id;
+                    lock (_lock_strip_nd)
+                    {
+                        _strip_no_devid[no * 1000 + para.m_optical_head_id] = id;
+                    }
                     arr[i] = no;
                     str += " ";
                     str += no.ToString();
@@ -469,7 +513,10 @@ namespace VPMCUService
                 for (int i = 0; i < num; ++i)
                 {
                     int no = start + dpu_num * i + para.m_start_strip_no;
-                    _strip_no_devid[no * 1000 + para.m_optical_head_id] = id;
+                    lock (_lock_strip_nd)
+                    {
+                        _strip_no_devid[no * 1000 + para.m_optical_head_id] = id;
+                    }
                     arr[i] = no;
                     str += " ";
                     str += no.ToString();
@@ -487,6 +534,11 @@ namespace VPMCUService
         {
             lock (_lock_strip)
             {
+                // A strip's first record inserts its task row.
+                if (!StripDic.ContainsKey(info.strip_no))
+                {
+                    InsertOneTask2DB(info);
+                }
                 StripDic[info.strip_no] = info;
 
                 UpdateOneTask2DB(info);
@@ -502,14 +554,18 @@ namespace VPMCUService
         /// </summary>
         public string GetStripOffsetInfo(int strip_no)
         {
-            if(!_strip_no_devid.ContainsKey(strip_no))
+            string devid;
+            lock (_lock_strip_nd)
             {
-                JMStripOffsetInfo info = new JMStripOffsetInfo();
-                info.ret = -10010;
-                VOS_Log.ErrorFormatted("get strip offset error,not find strip id, no: {0}", strip_no);
-                return JsonHelper.ObjectToJSON<JMStripOffsetInfo>(info);
+                if(!_strip_no_devid.ContainsKey(strip_no))
+                {
+                    JMStripOffsetInfo info = new JMStripOffsetInfo();
+                    info.ret = -10010;
+                    VOS_Log.ErrorFormatted("get strip offset error,not find strip id, no: {0}", strip_no);
+                    return JsonHelper.ObjectToJSON<JMStripOffsetInfo>(info);
+                }
+                devid = _strip_no_devid[strip_no];
             }
-            string devid = _strip_no_devid[strip_no];
             StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, (strip_no / 1000).ToString(), (int)MCURequstActionType.GET_STRIP_OFFSET_INFO);
             if(respond == null)
             {
@@ -527,7 +583,12 @@ namespace VPMCUService
         public void DiscardStripValue(int strip_no)
         {
             int oh_index = strip_no % 1000;
-            foreach (KeyValuePair<string, int> item in _dpu_optical_head)
+            List<KeyValuePair<string, int>> dpus;
+            lock (_lock_dpu2oh)
+            {
+                dpus = _dpu_optical_head.ToList();
+            }
+            foreach (KeyValuePair<string, int> item in dpus)
             {
                 if(oh_index == item.Value)
                 {
@@ -589,7 +650,10 @@ namespace VPMCUService
             lock (_lock_dpu2oh)
             {
                 _dpu_optical_head.Clear();
-                _strip_no_devid.Clear();
+                lock (_lock_strip_nd)
+                {
+                    _strip_no_devid.Clear();
+                }
             }
             
             string data = JsonHelper.ObjectToJSON<common.JMReleaseRes>(resInfo);

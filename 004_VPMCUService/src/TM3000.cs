@@ -90,12 +90,16 @@ namespace VPMCUService
 
         public int AddStripData(StripInfo info)
         {
-            if (!_strip_no_devid.ContainsKey(info.strip_no))
+            string devid;
+            lock (_lock_strip_nd)
             {
-                VOS_Log.ErrorFormatted("add strip error, no: {0}", info.strip_no);
-                return -1;
+                if (!_strip_no_devid.ContainsKey(info.strip_no))
+                {
+                    VOS_Log.ErrorFormatted("add strip error, no: {0}", info.strip_no);
+                    return -1;
+                }
+                devid = _strip_no_devid[info.strip_no];
             }
-            string devid = _strip_no_devid[info.strip_no];
             info.DevId = devid;
             info.status = (int)StripProcessStatus.STRIP_STATUS_INIT;
             // The strip is only stored locally when no device is mapped, and no task row is
@@ -121,6 +125,11 @@ namespace VPMCUService
             StripInfo info = null;
             lock (_lock_strip)
             {
+                if (!StripDic.ContainsKey(stripNo))
+                {
+                    VOS_Log.ErrorFormatted("release strip error, no: {0}", stripNo);
+                    return -1;
+                }
                 info = StripDic[stripNo];
             }
 
@@ -129,6 +138,7 @@ namespace VPMCUService
             lock (_lock_strip)
             {
                 StripDic.Remove(stripNo);
+                RemoveOneTask2DB(stripNo);
             }
 
             return 0;
@@ -167,47 +177,58 @@ namespace VPMCUService
         }
 
         /// <summary>
-        /// Distributes the strips in round-robin across all online DPUs. _para is read without
-        /// _lock_para, so a concurrent SetDie2DBPara can swap it mid-loop.
+        /// Distributes the strips in round-robin across all online DPUs, holding _lock_para so that
+        /// two distributions do not mix.
         /// </summary>
         public int SetDie2DBPara2AllDpu()
         {
-            if (_para == null) return 0;
-            List<JMDPUDeviceInfo> onlines = DeviceManager.GetInstance().GetAllOnlineDpu();
-            int dpu_num = onlines.Count;
-            if (dpu_num == 0) return 0;
-            int strip_total = _para.m_total_strip - _para.m_start_strip_no;
-            int start = 0;
-            int extra = strip_total % dpu_num;
-            string str = "";
-            foreach (JMDPUDeviceInfo info in onlines)
+            lock (_lock_para)
             {
-                int num = start < extra ? strip_total / dpu_num + 1 : strip_total / dpu_num;
-                int[] arr = new int[num];
-                str = "";
-                for (int i = 0; i < num; ++i)
+                if (_para == null) return 0;
+                List<JMDPUDeviceInfo> onlines = DeviceManager.GetInstance().GetAllOnlineDpu();
+                int dpu_num = onlines.Count;
+                if (dpu_num == 0) return 0;
+                int strip_total = _para.m_total_strip - _para.m_start_strip_no;
+                int start = 0;
+                int extra = strip_total % dpu_num;
+                string str = "";
+                foreach (JMDPUDeviceInfo info in onlines)
                 {
-                    int no = start + dpu_num * i + _para.m_start_strip_no;
-                    // The key is the bare strip number, with no head id; a later call overwrites
-                    // earlier entries.
-                    _strip_no_devid[no] = info.BaseInfo.DeviceID;
-                    arr[i] = no;
-                    str += " ";
-                    str += no.ToString();
+                    int num = start < extra ? strip_total / dpu_num + 1 : strip_total / dpu_num;
+                    int[] arr = new int[num];
+                    str = "";
+                    for (int i = 0; i < num; ++i)
+                    {
+                        int no = start + dpu_num * i + _para.m_start_strip_no;
+                        // The key is the bare strip number, with no head id; a later call overwrites
+                        // earlier entries.
+                        lock (_lock_strip_nd)
+                        {
+                            _strip_no_devid[no] = info.BaseInfo.DeviceID;
+                        }
+                        arr[i] = no;
+                        str += " ";
+                        str += no.ToString();
+                    }
+                    VOS_Log.InfoFormatted("set strip no  list: {0}, dpu id: {1}, start no: {2}", str, info.BaseInfo.DeviceID, _para.m_start_strip_no);
+                    ++start;
+                    _para.m_strip_nos = arr;
+                    DeviceManager.GetInstance().SendMsgToDpu(info.BaseInfo.DeviceID, JsonHelper.ObjectToJSON<common.JMInspectPara>(_para), (int)MCURequstActionType.DPU_SET_DIE2DB_PARA);
                 }
-                VOS_Log.InfoFormatted("set strip no  list: {0}, dpu id: {1}, start no: {2}", str, info.BaseInfo.DeviceID, _para.m_start_strip_no);
-                ++start;
-                _para.m_strip_nos = arr;
-                DeviceManager.GetInstance().SendMsgToDpu(info.BaseInfo.DeviceID, JsonHelper.ObjectToJSON<common.JMInspectPara>(_para), (int)MCURequstActionType.DPU_SET_DIE2DB_PARA);
-            }
 
-            return 0;
+                return 0;
+            }
         }
 
         public int UpdateTaskStatus(StripInfo info)
         {
             lock (_lock_strip)
             {
+                // A strip's first record inserts its task row.
+                if (!StripDic.ContainsKey(info.strip_no))
+                {
+                    InsertOneTask2DB(info);
+                }
                 StripDic[info.strip_no] = info;
 
                 UpdateOneTask2DB(info);
@@ -218,14 +239,18 @@ namespace VPMCUService
 
         public string GetStripOffsetInfo(int strip_no)
         {
-            if (!_strip_no_devid.ContainsKey(strip_no))
+            string devid;
+            lock (_lock_strip_nd)
             {
-                JMStripOffsetInfo info = new JMStripOffsetInfo();
-                info.ret = -10010;
-                VOS_Log.ErrorFormatted("get strip offset error,not find strip id, no: {0}", strip_no);
-                return JsonHelper.ObjectToJSON<JMStripOffsetInfo>(info);
+                if (!_strip_no_devid.ContainsKey(strip_no))
+                {
+                    JMStripOffsetInfo info = new JMStripOffsetInfo();
+                    info.ret = -10010;
+                    VOS_Log.ErrorFormatted("get strip offset error,not find strip id, no: {0}", strip_no);
+                    return JsonHelper.ObjectToJSON<JMStripOffsetInfo>(info);
+                }
+                devid = _strip_no_devid[strip_no];
             }
-            string devid = _strip_no_devid[strip_no];
             StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, strip_no.ToString(), (int)MCURequstActionType.GET_STRIP_OFFSET_INFO);
             if (respond == null)
             {
@@ -287,9 +312,6 @@ namespace VPMCUService
             return 0;
         }
 
-        /// <summary>
-        /// The strip map is cleared without _lock_strip_nd.
-        /// </summary>
         public int ReleaseDie2DBRes(JMReleaseRes resInfo)
         {
             lock (_lock_res)
@@ -297,7 +319,10 @@ namespace VPMCUService
                 _resInfo = null;
             }
             
-            _strip_no_devid.Clear();
+            lock (_lock_strip_nd)
+            {
+                _strip_no_devid.Clear();
+            }
             string data = JsonHelper.ObjectToJSON<common.JMReleaseRes>(resInfo);
             DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequstActionType.RELEASE_RES);
             

@@ -20,7 +20,8 @@ namespace VPMCUService
 
         /// <summary>
         /// Waits once a minute until stop is requested. If init fails the loop is skipped and the
-        /// method returns at once; any exception ends the process with exit code 1.
+        /// method returns at once; a stop ends the wait, and any other exception ends the process
+        /// with exit code 1.
         /// </summary>
         protected override async Task ExecuteAsync(CancellationToken stoppingToken)
         {
@@ -33,6 +34,9 @@ namespace VPMCUService
                     await Task.Delay(1000 * 60, stoppingToken);
                 }
                 
+            }
+            catch (OperationCanceledException) when (stoppingToken.IsCancellationRequested)
+            {
             }
             catch
             {

@@ -87,6 +87,15 @@ namespace VP.Tests
             }
         }
 
+        [Fact]
+        public void ADeletedDpuGetsNoMoreMessages()
+        {
+            using var dpu = new FakeDpu(_mcu, 17015);
+            Assert.NotNull(DeviceManager.GetInstance().SendMsgToDpu(dpu.Id, "1", (int)EMESSAGE_TYPE.SET_ORGGDS_FLAG));
+            Assert.Equal(0, Dev(EMESSAGE_TYPE.DEL_DEVICE, new JMBaseDeviceInfo { DeviceID = dpu.Id }).ret);
+            Assert.Null(DeviceManager.GetInstance().SendMsgToDpu(dpu.Id, "1", (int)EMESSAGE_TYPE.SET_ORGGDS_FLAG));
+        }
+
         static void Tick(DeviceManager dm, int times)
         {
             var work = typeof(DeviceManager).GetMethod("DPUTimerWork", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -102,8 +111,8 @@ namespace VP.Tests
             finally { GlobalCfg.device_access_mode = saved; }
         }
 
-        static JMDPUDeviceInfo Beat(string id) =>
-            new JMDPUDeviceInfo { ServiceStartTime = "t", BaseInfo = new JMBaseDeviceInfo { DeviceID = id, DevIp = "127.0.0.14", DevPort = 17014 } };
+        static JMDPUDeviceInfo Beat(string id, string patchVersion = "1.0") =>
+            new JMDPUDeviceInfo { ServiceStartTime = "t", BaseInfo = new JMBaseDeviceInfo { DeviceID = id, DevIp = "127.0.0.14", DevPort = 17014, PatchVersion = patchVersion } };
 
         [Fact]
         public void AccessModeOneRegistersByHeartbeatAndDropsOnTimeout()
@@ -112,6 +121,8 @@ namespace VP.Tests
             var dm = ManagerInMode(1);
             dm.keepAliveProcess(Beat("mode1-id"));
             Assert.Equal(0, dm.GetDpuInfo("mode1-id").DPUDeviceStatus);
+            dm.keepAliveProcess(Beat("mode1-id", "1.1"));
+            Assert.Equal("1.1", dm.GetDpuInfo("mode1-id").BaseInfo.PatchVersion);
 
             Tick(dm, 40);
             Assert.Equal(0, dm.GetDpuInfo("mode1-id").DPUDeviceStatus);

@@ -35,12 +35,14 @@ namespace VP.Tests
             _mcu.Send(EMESSAGE_TYPE.ADD_STRIP, JsonHelper.ObjectToJSON(new StripInfo { strip_no = 3 }));
             Assert.Equal(3, McuFixture.Json<StripInfo>(owner.Next(EMESSAGE_TYPE.ADD_STRIP).Msg).strip_no);
             Assert.Null(other.Next(EMESSAGE_TYPE.ADD_STRIP, 1));
+            Assert.Equal(1, McuFixture.Sql($"SELECT * FROM tbl_strip_task WHERE strip_no = 3 AND status = 1 AND dev_id = '{owner.Id}';"));
 
             Assert.Equal(owner == a ? "offset-a" : "offset-b", _mcu.Send(EMESSAGE_TYPE.QUERY_STRIP_OFFSET, "3").Msg);
             Assert.Equal(-10010, McuFixture.Json<JMStripOffsetInfo>(_mcu.Send(EMESSAGE_TYPE.QUERY_STRIP_OFFSET, "99").Msg).ret);
 
-            _mcu.Send(EMESSAGE_TYPE.RELEASE_STRIP, "3");
+            Assert.Equal("0", _mcu.Send(EMESSAGE_TYPE.RELEASE_STRIP, "3").Msg);
             Assert.Equal("0", owner.Next(EMESSAGE_TYPE.RELEASE_STRIP).Msg);
+            Assert.Equal(0, McuFixture.Sql("SELECT * FROM tbl_strip_task WHERE strip_no = 3;"));
 
             foreach (var type in new[] { EMESSAGE_TYPE.SET_ORGGDS_FLAG, EMESSAGE_TYPE.SET_ALLMASK_FLAG, EMESSAGE_TYPE.DISCARD_STRIP_VALUE })
             {
@@ -69,7 +71,7 @@ namespace VP.Tests
         public void ReleasingAStripNeverSentIsAnError()
         {
             var answer = _mcu.Send(EMESSAGE_TYPE.RELEASE_STRIP, "4242");
-            Assert.Equal(-1, answer.Code);
+            Assert.Equal(((int)EMESSAGE_TYPE.RELEASE_STRIP, "-1"), (answer.Code, answer.Msg));
         }
 
         [Fact]
@@ -120,13 +122,16 @@ namespace VP.Tests
             }
             Assert.Equal("9", dpu.Next(EMESSAGE_TYPE.SET_ORGGDS_FLAG).Msg);
 
-            string file = Path.GetTempFileName();
+            // A file in the MCU's working folder is sent; one outside it is refused.
+            string file = "stream.bin", outside = Path.GetTempFileName();
             File.WriteAllBytes(file, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
             var got = new List<byte>();
             using (var call = client.GPSSInterface(new StringMsg { Msg = file }))
                 while (await call.ResponseStream.MoveNext(CancellationToken.None))
                     got.AddRange(call.ResponseStream.Current.Msg);
             Assert.Equal(File.ReadAllBytes(file), got);
+            using (var call = client.GPSSInterface(new StringMsg { Msg = outside }))
+                Assert.Equal(StatusCode.PermissionDenied, (await Assert.ThrowsAsync<RpcException>(() => call.ResponseStream.MoveNext(CancellationToken.None))).StatusCode);
 
             using (var call = client.GPSSCSInterface())
             {
