@@ -165,11 +165,8 @@ namespace common
     [DataContract]
     public class JMDeviceQueryCondition
     {
-        /// <summary>
-        /// [DataMember] puts this member into the JSON even though it is not public.
-        /// </summary>
         [DataMember(Order = 0)]
-        int UseDeviceID {get;set; }
+        public int UseDeviceID {get;set; }
         [DataMember(Order = 1)]
         public string[] ID {get;set; }
         [DataMember(Order = 2)]

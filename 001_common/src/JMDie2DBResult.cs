@@ -6,6 +6,7 @@ namespace common
     /// One batch of die-to-database results, starting at begin_pos, with per-index defects and the
     /// positions that were not inspected.
     /// </summary>
+    [DataContract]
     public class JMDie2DBResult
     {
         [DataMember (Order = 0)] public int begin_pos { get; set; }

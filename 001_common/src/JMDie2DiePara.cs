@@ -144,9 +144,9 @@ namespace common {
         [DataMember(Order = 81)] public int m_optical_head_total { get; set; }         // 光头总数量：8，10，对应2048*4和1024*4两种不同的切割图 
         [DataMember(Order = 82)] public int m_optical_head_id { get; set; }            // 光学头编号。1-6,7/8 
         [DataMember(Order = 83)] public double m_compensate { get; set; }              // 补偿因子：1.23 
-        [DataMember(Order = 81)]  public float m_inner_round { get; set; }             // float, 内缘阈值，ENIG:0.04
-        [DataMember(Order = 82)]  public float m_outer_round { get; set; }             // float, 外缘阈值，ENIG:2.2
-        [DataMember(Order = 83)] public int m_row_die { get; set; }                    // 行上的阵列计算，保留（大版DP优化参数）暂时比写代替（对性能有影响）
+        [DataMember(Order = 100)]  public float m_inner_round { get; set; }             // float, 内缘阈值，ENIG:0.04
+        [DataMember(Order = 101)]  public float m_outer_round { get; set; }             // float, 外缘阈值，ENIG:2.2
+        [DataMember(Order = 102)] public int m_row_die { get; set; }                    // 行上的阵列计算，保留（大版DP优化参数）暂时比写代替（对性能有影响）
         [DataMember(Order = 84)] public int m_die_thrd { get; set; }                   // 阵列检阈值，保留
         [DataMember(Order = 85)] public int m_small_die_width { get; set; }            // 阵列lamp的灰度化参数宽度，保留  
         [DataMember(Order = 86)] public int m_small_die_height { get; set; }           // 阵列lamp的灰度化参数高度，保留

@@ -5,6 +5,7 @@ namespace common
     /// <summary>
     /// count tells how many of the 100 preallocated slots in item are valid.
     /// </summary>
+    [DataContract]
     public class JMNoInspectData4Batch
     {
         [DataMember (Order = 0)] public int count { get; set; }

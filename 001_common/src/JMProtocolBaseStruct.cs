@@ -136,6 +136,7 @@ namespace common
             d2db.pic_count_pack = pic_count_pack;
             d2db.strip_sum = strip_sum;
             d2db.width = width;
+            d2db.optical_head_id = optical_head_id;
             return d2db;
         }
 
@@ -425,11 +426,11 @@ namespace common
         [DataMember(Order = 83)]
         public double m_compensate { set; get; } 
         //新增开放参数碎片量测
-        [DataMember(Order = 81)]
+        [DataMember(Order = 104)]
         public float m_inner_round { set; get; } 
-        [DataMember(Order = 82)]
+        [DataMember(Order = 105)]
         public float m_outer_round { set; get; } 
-        [DataMember(Order = 83)]
+        [DataMember(Order = 106)]
         public int m_row_die { set; get; } 
         [DataMember(Order = 84)]
         public int m_adjust_org_img_width { set; get; } 

@@ -167,6 +167,9 @@ namespace common
         public static void ClearDirByTime(string FileName, DateTime time)
         {
             ClearFileByTime (FileName, time);
+            if (!System.IO.Directory.Exists (FileName)) {
+                return;
+            }
             string[] dirs = System.IO.Directory.GetDirectories (FileName);
             foreach (string dir in dirs) {
                 ClearEmptyDir (dir);

@@ -45,7 +45,9 @@ namespace VP.Tests
             Assert.True(dpu.Said("StormInspect: InitDie2DBRes width=64 height=32 strip_sum=3"));
 
             _mcu.Send(EMESSAGE_TYPE.ADD_STRIP, Strip(1, Pictures("db", 2)));
-            var result = McuFixture.Json<JMDie2DBResult>(sub.WaitFor(EMESSAGE_TYPE.SUB_DIE_DB_RESULT));
+            string published = sub.WaitFor(EMESSAGE_TYPE.SUB_DIE_DB_RESULT);
+            Assert.StartsWith("{\"begin_pos\":7,\"batch\":2,\"Defect\":[", published);
+            var result = McuFixture.Json<JMDie2DBResult>(published);
             Assert.Equal(7, result.begin_pos);
             Assert.Equal(2, result.batch);
             Assert.Equal(new[] { 0, 1 }, result.Defect.Select(d => d.index));

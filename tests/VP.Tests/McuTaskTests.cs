@@ -51,8 +51,9 @@ namespace VP.Tests
                 Assert.Equal("7", b.Next(type).Msg);
             }
 
-            _mcu.Send(EMESSAGE_TYPE.INIT_DIE_DB_RES, JsonHelper.ObjectToJSON(new Die2DBResInfo { width = 64, strip_sum = 5 }));
+            _mcu.Send(EMESSAGE_TYPE.INIT_DIE_DB_RES, JsonHelper.ObjectToJSON(new Die2DBResInfo { width = 64, strip_sum = 5, optical_head_id = 2 }));
             Assert.Equal(64, McuFixture.Json<Die2DBResInfo>(a.Next(EMESSAGE_TYPE.INIT_DIE_DB_RES).Msg).width);
+            Assert.Equal(2, ((TM3000)TaskManager.GetInstance()).GetDie2DBRes().optical_head_id);
             Assert.NotNull(b.Next(EMESSAGE_TYPE.INIT_DIE_DB_RES));
 
             _mcu.Send(EMESSAGE_TYPE.SAVE_REG_INFO, "");

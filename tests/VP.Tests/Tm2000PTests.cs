@@ -80,6 +80,8 @@ namespace VP.Tests
                 var d2d = new TM2000P();
                 for (int head = 1; head <= 3; head++)
                     Assert.Equal(0, d2d.SetDie2DiePara(new JMDie2DiePara { m_optical_head_id = head, m_optical_head_total = 3, m_total_strip = 4 }));
+                // The members added later come after the older ones on the wire.
+                Assert.Contains("\"m_picPath\":null,\"m_optical_head_total\":3,", dpus[0].Next(EMESSAGE_TYPE.SET_DIE_DIE_PARA).Msg);
             }
             finally
             {
