@@ -32,6 +32,7 @@ namespace VPDPUService
             FtpPassword = GlobalCfg.ftp_password;
             FtpPort = GlobalCfg.ftp_port;
 
+            bool ret = true;
             for (int i = 0; i < _ftp_connect_size; i++)
             {
                 try
@@ -45,8 +46,9 @@ namespace VPDPUService
                     client.LegacyLogger = ftplog;
                     client.Config.DataConnectionType = FtpDataConnectionType.PORT;
 
-                    client.Connect();
+                    // A client that cannot connect now stays in the pool and connects when used.
                     _client_queue.Add(client);
+                    client.Connect();
 
                     VOS_Log.InfoFormatted("FTP service connect success, info: {0}", client.Host + ":" + FtpUserID + "," + client.Status.ToString());
                 }
@@ -54,11 +56,11 @@ namespace VPDPUService
                 {
                     PublicTools.SendRunningEvent(common.EEVENT_LEVEL.ERROR, common.ErrorCode.ftp_download_error, String.Format("ftp connect error, ex:{0}", ex.Message));
                     VOS_Log.ErrorFormatted("FTP service connect error: {0}", ex.Message);
-                    return false;
+                    ret = false;
                 }
             }
 
-            return true;
+            return ret;
         }
 
         public static bool download(string ftp_file, string local_path)

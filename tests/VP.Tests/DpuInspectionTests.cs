@@ -93,6 +93,19 @@ namespace VP.Tests
         }
 
         [Fact]
+        public void AStripFailsWithoutHangingWhileTheFtpServerCannotBeReached()
+        {
+            using var dpu = new DpuProcess(_mcu, ftpPort: 2199);
+            var para = new JMInspectPara { m_total_strip = 1, m_start_strip_no = 0, m_algo_para = JsonHelper.ObjectToJSON(new JMInspectPara_core()) };
+            _mcu.Send(EMESSAGE_TYPE.SET_DIE_DB_PARA, JsonHelper.ObjectToJSON(para));
+            Assert.True(dpu.Said("strips: 0"));
+
+            // On a thread of its own, so that a DPU which hangs fails the test instead of holding it.
+            Task.Run(() => _mcu.Send(EMESSAGE_TYPE.ADD_STRIP, Strip(0, new[] { "/strips/any.raw" })));
+            Assert.True(dpu.Said("strip 0 not inspected, download failed"));
+        }
+
+        [Fact]
         public void Die2DieJobsAndGdsMinThroughTheMultiHeadManager()
         {
             using var dpu = new DpuProcess(_mcu);

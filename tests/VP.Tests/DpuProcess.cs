@@ -20,6 +20,7 @@ namespace VP.Tests
         static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
         public static readonly string Folder = Copy(Path.Combine(Root, "003_VPDPUService/bin", Configuration, "net10.0"),
             Path.Combine(AppContext.BaseDirectory, "dpu"));
+        static readonly string Settings = File.ReadAllText(Path.Combine(Folder, "appsettings.json"));
 
         static string Copy(string from, string to)
         {
@@ -37,9 +38,11 @@ namespace VP.Tests
         readonly bool _underDaemon;
         Process _process;
 
-        /// <summary>With underDaemon, the DPU runs as the child of the VPDaemon stand-in on Port - 1.</summary>
-        public DpuProcess(McuFixture mcu, bool underDaemon = false)
+        /// <summary>With underDaemon, the DPU runs as the child of the VPDaemon stand-in on Port - 1; ftpPort
+        /// goes into its appsettings.json.</summary>
+        public DpuProcess(McuFixture mcu, bool underDaemon = false, int ftpPort = 2121)
         {
+            File.WriteAllText(Path.Combine(Folder, "appsettings.json"), Settings.Replace("\"ftp_port\": 2121", "\"ftp_port\": " + ftpPort));
             _mcu = mcu;
             _underDaemon = underDaemon;
             var dev = new JMBaseDeviceInfo { DeviceName = "dpu-process", DevIp = "127.0.0.1", DevPort = Port, DeviceType = 1 };
