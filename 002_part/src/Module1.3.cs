@@ -569,8 +569,8 @@ internal partial class Module1
         }
         else
         {
-            // Rounding can push the cosine a little past +/-1. Math.Acos then returns NaN.
-            result = System.Math.Acos((num4 * num2 + num3 * num) / num5) / 3.1415926 * 180.0;
+            // Rounding can push the cosine a little past +/-1, so it is clamped before Math.Acos.
+            result = System.Math.Acos(System.Math.Clamp((num4 * num2 + num3 * num) / num5, -1.0, 1.0)) / 3.1415926 * 180.0;
         }
         return result;
     }
