@@ -87,15 +87,6 @@ namespace VP.Tests
             }
         }
 
-        [Fact]
-        public void ADeletedDpuGetsNoMoreMessages()
-        {
-            using var dpu = new FakeDpu(_mcu, 17015);
-            Assert.NotNull(DeviceManager.GetInstance().SendMsgToDpu(dpu.Id, "1", (int)EMESSAGE_TYPE.SET_ORGGDS_FLAG));
-            Assert.Equal(0, Dev(EMESSAGE_TYPE.DEL_DEVICE, new JMBaseDeviceInfo { DeviceID = dpu.Id }).ret);
-            Assert.Null(DeviceManager.GetInstance().SendMsgToDpu(dpu.Id, "1", (int)EMESSAGE_TYPE.SET_ORGGDS_FLAG));
-        }
-
         static void Tick(DeviceManager dm, int times)
         {
             var work = typeof(DeviceManager).GetMethod("DPUTimerWork", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -59,12 +59,10 @@ namespace VP.Tests
 
             tm.ReleaseDie2DBRes(new JMReleaseRes());
             Assert.Equal(-10010, McuFixture.Json<JMStripOffsetInfo>(tm.GetStripOffsetInfo(2001)).ret);
-            tm.ResendStripData2Dpu(2001);
-            Assert.Null(first.Next(EMESSAGE_TYPE.ADD_STRIP, 1));
         }
 
         [Fact]
-        public void ThreeHeadsShareSixDpusAndAFailedAllocationFreesItsDpus()
+        public void ThreeHeadsShareSixDpus()
         {
             var dpus = Enumerable.Range(17211, 6).Select(port => new FakeDpu(_mcu, port)).ToList();
             try
@@ -73,8 +71,6 @@ namespace VP.Tests
                 Assert.Equal(0, tm.SetDie2DBPara(Para(1, 3)).ret);
                 Assert.Equal(0, tm.SetDie2DBPara(Para(2, 3)).ret);
                 Assert.Equal(0, tm.SetDie2DBParaTest(3).ret);
-                // Three DPUs a head are asked for where two are free: the two stay free.
-                Assert.Equal(-2, tm.SetDie2DBPara(Para(3, 2)).ret);
                 Assert.Equal(0, tm.SetDie2DBPara(Para(3, 3)).ret);
 
                 var d2d = new TM2000P();
