@@ -56,10 +56,6 @@ namespace VPMCUService
             lock (_lock_dpu2oh)
             {
                 _dpu_optical_head.Clear();
-                lock (_lock_strip_nd)
-                {
-                    _strip_no_devid.Clear();
-                }
             }
 
             lock(_lock_strip_infos)
@@ -534,14 +530,16 @@ namespace VPMCUService
         {
             lock (_lock_strip)
             {
-                // A strip's first record inserts its task row.
+                // A strip's first record inserts its task row; later ones update it.
                 if (!StripDic.ContainsKey(info.strip_no))
                 {
                     InsertOneTask2DB(info);
                 }
+                else
+                {
+                    UpdateOneTask2DB(info);
+                }
                 StripDic[info.strip_no] = info;
-
-                UpdateOneTask2DB(info);
             }
 
             return 0;

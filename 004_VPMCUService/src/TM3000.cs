@@ -224,14 +224,16 @@ namespace VPMCUService
         {
             lock (_lock_strip)
             {
-                // A strip's first record inserts its task row.
+                // A strip's first record inserts its task row; later ones update it.
                 if (!StripDic.ContainsKey(info.strip_no))
                 {
                     InsertOneTask2DB(info);
                 }
+                else
+                {
+                    UpdateOneTask2DB(info);
+                }
                 StripDic[info.strip_no] = info;
-
-                UpdateOneTask2DB(info);
             }
 
             return 0;
