@@ -233,6 +233,7 @@ namespace VPDPUService
             {
                 client.DeleteFile(ftp_path);
                 _client_queue.Add(client);
+                return true;
             }
             catch (Exception ex)
             {
@@ -240,7 +241,7 @@ namespace VPDPUService
                 VOS_Log.ErrorFormatted("FTP delete error: {0}", ex.Message);
             }
 
-            return true;
+            return false;
         }
 
     }

@@ -82,7 +82,7 @@ namespace VPDPUService
             ServiceMonitor.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_recv0");
 
             if (temlist.Count == 0)
-                return null;
+                return new StringMsg { Code = 0 };
 
             if (msgType > (int)EMESSAGE_TYPE.BYTE_MSG_BEG && msgType < (int)EMESSAGE_TYPE.BYTE_MSG_END)
             {
