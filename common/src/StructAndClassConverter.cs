@@ -10,13 +10,13 @@ namespace common {
             // Copies every public and non-public instance field of T1 onto the T2 property whose
             // name matches ignoring case. Fields with no matching property are skipped, and the
             // first match wins.
-            FieldInfo[] stProperties = typeof (T1).GetFields (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (FieldInfo stProperty in stProperties) {
+            FieldInfo[] stFields = typeof (T1).GetFields (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (FieldInfo stField in stFields) {
                 // jmPara is passed by ref, so a null T2 throws here. A field whose type cannot be
                 // assigned to the property throws from SetValue.
                 foreach (PropertyInfo jmProperty in jmPara.GetType().GetProperties ()) {
-                    if (jmProperty.Name.ToLower().Equals (stProperty.Name.ToLower())) {
-                        jmProperty.SetValue (jmPara, stProperty.GetValue (stPara));
+                    if (jmProperty.Name.ToLower().Equals (stField.Name.ToLower())) {
+                        jmProperty.SetValue (jmPara, stField.GetValue (stPara));
                         break;
                     }
                 }
@@ -31,11 +31,11 @@ namespace common {
             // ignoring case. The struct is boxed so the field writes land on one copy, which is
             // then stored back through stPara.
             object boxed = stPara;
-            FieldInfo[] stProperties = typeof (T2).GetFields (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo[] stFields = typeof (T2).GetFields (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
             foreach (PropertyInfo jmProperty in typeof (T1).GetProperties ()) {
-                foreach (FieldInfo stProperty in stProperties) {
-                    if (jmProperty.Name.ToLower().Equals (stProperty.Name.ToLower())) {
-                        stProperty.SetValue (boxed, jmProperty.GetValue (jmPara));
+                foreach (FieldInfo stField in stFields) {
+                    if (jmProperty.Name.ToLower().Equals (stField.Name.ToLower())) {
+                        stField.SetValue (boxed, jmProperty.GetValue (jmPara));
                         break;
                     }
                 }

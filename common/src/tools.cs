@@ -54,9 +54,7 @@ namespace common
         public static int GetSyncMsgType(int msgType)
         {
             int syncNo = GetSyncNo();
-            int syncMsgType = (msgType & (0x0000FFFF)) | (syncNo << 16);
-
-            return syncMsgType;
+            return (msgType & 0x0000FFFF) | (syncNo << 16);
         }
 
 
@@ -66,8 +64,7 @@ namespace common
         /// </summary>
         public static long getTime13() {
             TimeSpan t = DateTime.Now.ToUniversalTime() - new DateTime(1970, 1, 1);
-            long time13 = (long)t.TotalMilliseconds;
-            return time13;
+            return (long)t.TotalMilliseconds;
         }
 
         /// <summary>
@@ -75,8 +72,7 @@ namespace common
         /// </summary>
         public static long getTime10() {
 	        TimeSpan t = DateTime.Now.ToUniversalTime() - new DateTime (1970, 1, 1);
-	        long time10 = (long) t.TotalSeconds;
-            return time10;
+            return (long) t.TotalSeconds;
         }
 
         public static string CreateDevID(string ip, int port) {

@@ -1,5 +1,3 @@
-using System.Dynamic;
-
 namespace common
 {
     /*
@@ -25,7 +23,7 @@ namespace common
         SET_TASK_MODEL = 0x0009,        // 设置任务是否常驻
         GET_STRIP_COL_ROW = 0x000A,     // 获取strip的行列数
         SUBSCRIBE = 0x000B, // 订阅消息
-        UNSUBSCRIBE = 0x0000C, // 取消订阅消息
+        UNSUBSCRIBE = 0x000C, // 取消订阅消息
         DPU_REGISTER = 0x000D, // DPU建联后，将DPU存储在map里
         SERVICE_RESET = 0x000E, // 服务启停
         ADD_DEVICE = 0x000F,    // 添加设备
