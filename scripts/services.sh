@@ -31,7 +31,7 @@ CREATE USER IF NOT EXISTS 'vpmcu'@'127.0.0.1' IDENTIFIED BY 'vpmcu';
 GRANT ALL ON $db.* TO 'vpmcu'@'localhost';
 GRANT ALL ON $db.* TO 'vpmcu'@'127.0.0.1';
 SQL
-mariadb -u root $db < "$root/004_VPMCUService/sql/schema.sql"
+mariadb -u root $db < "$root/VPMCUService/sql/schema.sql"
 done
 
 if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then

@@ -89,7 +89,7 @@ namespace VPMCUService
 
             foreach (string item in dpu_ids)
             {
-                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DBResInfo>(info), (int)MCURequstActionType.SET_RESOURCE_INFO);
+                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DBResInfo>(info), (int)MCURequestActionType.SET_RESOURCE_INFO);
             }
 
             return 0;
@@ -117,7 +117,7 @@ namespace VPMCUService
 
             foreach (string item in dpu_ids)
             {
-                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DieInitPara>(info), (int)MCURequstActionType.SET_DIE2DIE_RES);
+                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DieInitPara>(info), (int)MCURequestActionType.SET_DIE2DIE_RES);
             }
 
             return 0;
@@ -150,7 +150,7 @@ namespace VPMCUService
                 return 0;
             }
 
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequstActionType.NEW_STRIP_TASK);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequestActionType.NEW_STRIP_TASK);
             // The serialized payload is cached even when the send fails, so ResendStripData2Dpu
             // can replay it later. The HashSet drops identical payloads sent more than once.
             lock(_lock_strip_infos)
@@ -213,7 +213,7 @@ namespace VPMCUService
 
             foreach (string item in set)
             {
-                StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, item, (int)MCURequstActionType.NEW_STRIP_TASK);
+                StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, item, (int)MCURequestActionType.NEW_STRIP_TASK);
                 if (respond == null || respond.Code != (int)MSGDataType.STR_TP_NORMAL)
                 {
                     VOS_Log.ErrorFormatted("resend strip info to dpu error, info: {0}", item);
@@ -242,7 +242,7 @@ namespace VPMCUService
                 info = StripDic[stripNo];
             }
 
-            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequstActionType.RELEASE_STRIP_TASK);
+            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequestActionType.RELEASE_STRIP_TASK);
 
             lock (_lock_strip)
             {
@@ -270,35 +270,34 @@ namespace VPMCUService
         /// </summary>
         public JMResult SetDie2DBParaTest(int optical_head_total)
         {
-            JMResult resault = new JMResult();
+            JMResult result = new JMResult();
 
-            int oh_total = optical_head_total;
-            if (BoundHeadCount() > oh_total)
+            if (BoundHeadCount() > optical_head_total)
             {
-                resault.ret = -2;
-                resault.message = "当前系统中相关参数数量已超过最大值";
-                return resault;
+                result.ret = -2;
+                result.message = "当前系统中相关参数数量已超过最大值";
+                return result;
             }
 
             List<JMDPUDeviceInfo> onlines = DeviceManager.GetInstance().GetAllOnlineDpu();
             if (onlines.Count == 0)
             {
-                resault.ret = -2;
-                resault.message = "没有在线的DPU资源";
-                return resault;
+                result.ret = -2;
+                result.message = "没有在线的DPU资源";
+                return result;
             }
 
             // Each head must get the same number of DPUs, e.g. 6 online DPUs and 3 heads gives 2
-            // per head, while 7 DPUs is rejected. An oh_total of 0 throws DivideByZeroException
+            // per head, while 7 DPUs is rejected. An optical_head_total of 0 throws DivideByZeroException
             // here.
-            if (onlines.Count % oh_total != 0)
+            if (onlines.Count % optical_head_total != 0)
             {
-                resault.ret = -2;
-                resault.message = "当前DPU设备资源无法平均分配给请求的光学头";
-                return resault;
+                result.ret = -2;
+                result.message = "当前DPU设备资源无法平均分配给请求的光学头";
+                return result;
             }
 
-            int dpu_oh_num = onlines.Count / oh_total;
+            int dpu_oh_num = onlines.Count / optical_head_total;
             List<string> ids = new List<string>();
             foreach (JMDPUDeviceInfo item in onlines)
             {
@@ -316,12 +315,12 @@ namespace VPMCUService
 
             if (ids.Count != dpu_oh_num)
             {
-                resault.ret = -2;
-                resault.message = "未按照既定计划分配dpu资源";
-                return resault;
+                result.ret = -2;
+                result.message = "未按照既定计划分配dpu资源";
+                return result;
             }
 
-            return resault;
+            return result;
         }
 
         /// <summary>
@@ -330,29 +329,28 @@ namespace VPMCUService
         /// </summary>
         public JMDie2dbSetParaResault SetDie2DBPara(JMInspectPara para)
         {
-            JMDie2dbSetParaResault resault = new JMDie2dbSetParaResault();
-            int oh_id = para.m_optical_head_id;
+            JMDie2dbSetParaResault result = new JMDie2dbSetParaResault();
             int oh_total = para.m_optical_head_total;
             if (BoundHeadCount() > oh_total)
             {
-                resault.ret = -2;
-                resault.msg = "当前系统中相关参数数量已超过最大值";
-                return resault;
+                result.ret = -2;
+                result.msg = "当前系统中相关参数数量已超过最大值";
+                return result;
             }
 
             List<JMDPUDeviceInfo> onlines = DeviceManager.GetInstance().GetAllOnlineDpu();
             if (onlines.Count == 0)
             {
-                resault.ret = -2;
-                resault.msg = "没有在线的DPU资源";
-                return resault;
+                result.ret = -2;
+                result.msg = "没有在线的DPU资源";
+                return result;
             }
 
             if (onlines.Count % oh_total != 0)
             {
-                resault.ret = -2;
-                resault.msg = "当前DPU设备资源无法平均分配给请求的光学头";
-                return resault;
+                result.ret = -2;
+                result.msg = "当前DPU设备资源无法平均分配给请求的光学头";
+                return result;
             }
             VOS_Log.InfoFormatted("currunt optical head num: {0}, online dpu count: {1}", _dpu_optical_head.Count, onlines.Count);
             int dpu_oh_num = onlines.Count / oh_total;
@@ -377,15 +375,15 @@ namespace VPMCUService
             if (ids.Count != dpu_oh_num)
             {
                 UnbindDpus(ids);
-                resault.ret = -2;
-                resault.msg = string.Format("未按照计划分配dpu资源，dpu_oh_num {0}, count: {1}", dpu_oh_num, ids.Count);
-                return resault;
+                result.ret = -2;
+                result.msg = string.Format("未按照计划分配dpu资源，dpu_oh_num {0}, count: {1}", dpu_oh_num, ids.Count);
+                return result;
             }
 
             // 配方信息分发
             SetDie2DBPara2Dpu(ids, para);
 
-            return resault;
+            return result;
         }
 
         /// <summary>
@@ -394,8 +392,6 @@ namespace VPMCUService
         /// </summary>
         public int SetDie2DiePara(JMDie2DiePara para)
         {
-            JMDie2dbSetParaResault resault = new JMDie2dbSetParaResault();
-            int oh_id = para.m_optical_head_id;
             int oh_total = para.m_optical_head_total;
             if (BoundHeadCount() > oh_total)
             {
@@ -486,7 +482,7 @@ namespace VPMCUService
                 // The same para object is reused for every DPU; m_strip_nos is overwritten before
                 // each send, so it ends up holding the last DPU's list.
                 para.m_strip_nos = arr;
-                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<JMDie2DiePara>(para), (int)MCURequstActionType.DPU_SET_DIE2DIE_PARA);
+                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<JMDie2DiePara>(para), (int)MCURequestActionType.DPU_SET_DIE2DIE_PARA);
             }
         }
 
@@ -520,7 +516,7 @@ namespace VPMCUService
                 VOS_Log.InfoFormatted("set strip no  list: {0}, dpu id: {1}, start no: {2}", str, id, para.m_start_strip_no);
                 ++start;
                 para.m_strip_nos = arr;
-                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<common.JMInspectPara>(para), (int)MCURequstActionType.DPU_SET_DIE2DB_PARA);
+                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<common.JMInspectPara>(para), (int)MCURequestActionType.DPU_SET_DIE2DB_PARA);
             }
 
             return para;
@@ -564,7 +560,7 @@ namespace VPMCUService
                 }
                 devid = _strip_no_devid[strip_no];
             }
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, (strip_no / 1000).ToString(), (int)MCURequstActionType.GET_STRIP_OFFSET_INFO);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, (strip_no / 1000).ToString(), (int)MCURequestActionType.GET_STRIP_OFFSET_INFO);
             if(respond == null)
             {
                 JMStripOffsetInfo info = new JMStripOffsetInfo();
@@ -590,7 +586,7 @@ namespace VPMCUService
             {
                 if(oh_index == item.Value)
                 {
-                    DeviceManager.GetInstance().SendMsgToDpu(item.Key, (strip_no / 1000).ToString(), (int)MCURequstActionType.DISCARD_STRIP_VALUE);
+                    DeviceManager.GetInstance().SendMsgToDpu(item.Key, (strip_no / 1000).ToString(), (int)MCURequestActionType.DISCARD_STRIP_VALUE);
                 }
             }
         }
@@ -655,7 +651,7 @@ namespace VPMCUService
             }
             
             string data = JsonHelper.ObjectToJSON<common.JMReleaseRes>(resInfo);
-            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequstActionType.RELEASE_RES);
+            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequestActionType.RELEASE_RES);
             
             return 0;
         }
@@ -676,18 +672,18 @@ namespace VPMCUService
                 dpuId = _strip_no_devid[index];
             }            
 
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(dpuId, JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg), (int)MCURequstActionType.ADJUST_GDSMIN);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(dpuId, JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg), (int)MCURequestActionType.ADJUST_GDSMIN);
             if(respond == null)
             {
                 VOS_Log.ErrorFormatted("AdjustGdsMin error: {0}", JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg));
             }
 
-            return; ;
+            return;
         }
 
         public void SaveRegInfo()
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequstActionType.SAVE_REG_INFO);
+            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequestActionType.SAVE_REG_INFO);
         }
 
         private object _lock_strip = new object();

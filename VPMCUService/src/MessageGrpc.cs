@@ -11,7 +11,7 @@ namespace VPMCUService
         public override Task<StringMsg> GPRtInterface(StringMsg request, ServerCallContext context)
         {
             int msgType = request.Code;
-            string testContent = request.Msg;
+            string requestMessage = request.Msg;
 
             AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv0");
 
@@ -21,30 +21,28 @@ namespace VPMCUService
                 case (int)EMESSAGE_TYPE.SDK_KEEP_ALIVE:
                     break;
                 default:
-                    VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, testContent);
+                    VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, requestMessage);
                     break;
             }
             
             string retMsg = "";
             try
             {
-                if ((0< msgType && 30 > msgType) || (int)EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL == msgType)
+                if ((0 < msgType && (int)EMESSAGE_TYPE.JSON_MSG_END > msgType) || (int)EMESSAGE_TYPE.SET_DPU_RES_UPLOAD_INTERVAL == msgType)
                 {
-                    MessageProcess.JsonMegProc(testContent, (EMESSAGE_TYPE)msgType, ref retMsg);
+                    MessageProcess.JsonMsgProc(requestMessage, (EMESSAGE_TYPE)msgType, ref retMsg);
                 }
-                else if (37 < msgType && 43 > msgType)
+                else if ((int)EMESSAGE_TYPE.BYTE_MSG_BEG < msgType && (int)EMESSAGE_TYPE.BYTE_MSG_END > msgType)
                 {
                     var result = BitConverter.GetBytes(0);
 
-                    MessageProcess.ByteMegProc(BitConverter.GetBytes(Int32.Parse(testContent)), (EMESSAGE_TYPE)msgType, ref result);
+                    MessageProcess.ByteMsgProc(BitConverter.GetBytes(Int32.Parse(requestMessage)), (EMESSAGE_TYPE)msgType, ref result);
 
                     retMsg = BitConverter.ToInt32(result, 0).ToString();
                 }
-                else if (44 == msgType)
+                else if ((int)EMESSAGE_TYPE.CLIENT_CONNECT == msgType)
                 {
-                    JMClientRegisterInfo info = JsonHelper.JsonToObject<JMClientRegisterInfo>(testContent);
-
-                    string tag = tools.GetCommonVersion();
+                    JMClientRegisterInfo info = JsonHelper.JsonToObject<JMClientRegisterInfo>(requestMessage);
 
                     info.ResultCode = 0;
                     info.ResultMsg = "succeed";
@@ -54,7 +52,7 @@ namespace VPMCUService
             }
             catch (Exception ex)
             {
-                VOS_Log.ErrorFormatted("message process error: msgType: {0}\r\n, msg: {1}\r\n, ex: {2}", msgType, testContent, ex.Message);
+                VOS_Log.ErrorFormatted("message process error: msgType: {0}\r\n, msg: {1}\r\n, ex: {2}", msgType, requestMessage, ex.Message);
 
                 retMsg = "process error";
                 msgType = -1;
@@ -67,32 +65,32 @@ namespace VPMCUService
 
         public override async Task<StringMsg> GPCSInterface(IAsyncStreamReader<StreamMsg> requestStream, ServerCallContext context)
         {
-            var temlist = new List<byte>();
+            var received = new List<byte>();
             int msgType = -1;
             while (await requestStream.MoveNext())
             {
                 msgType = requestStream.Current.Code;
 
-                temlist.AddRange(requestStream.Current.Msg);
+                received.AddRange(requestStream.Current.Msg);
 
-                if (temlist.Count > (1024 * 1024 * 1000)) //1000M
+                if (received.Count > (1024 * 1024 * 1000)) //1000M
                 {
-                    temlist.Clear();
+                    received.Clear();
                     break;
                 }
             }
 
             AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv0");
 
-            if (temlist.Count == 0)
+            if (received.Count == 0)
             {
                 return new StringMsg { Code = 0 };
             }
 
-            if (37 < msgType && 43 > msgType)
+            if ((int)EMESSAGE_TYPE.BYTE_MSG_BEG < msgType && (int)EMESSAGE_TYPE.BYTE_MSG_END > msgType)
             {
                 var result = BitConverter.GetBytes(0);
-                MessageProcess.ByteMegProc(temlist.ToArray(), (EMESSAGE_TYPE)msgType, ref result);
+                MessageProcess.ByteMsgProc(received.ToArray(), (EMESSAGE_TYPE)msgType, ref result);
             }
             else
             {
@@ -101,7 +99,7 @@ namespace VPMCUService
 
             AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), msgType) + "_recv1");
 
-            return new StringMsg { Code = temlist.Count };
+            return new StringMsg { Code = received.Count };
         }
 
         public override async Task GPSSInterface(StringMsg request, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
@@ -132,11 +130,11 @@ namespace VPMCUService
 
         public override async Task GPSSCSInterface(IAsyncStreamReader<StreamMsg> requestStream, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
         {
-            List<byte> temlist = new List<byte>();
+            List<byte> received = new List<byte>();
 
             while (await requestStream.MoveNext())
             {
-                temlist.AddRange(requestStream.Current.Msg);
+                received.AddRange(requestStream.Current.Msg);
                 await responseStream.WriteAsync(new StreamMsg { Msg = ByteString.CopyFrom(new byte[10]) });
             }
         }

@@ -4,7 +4,7 @@ namespace VPMCUService
 {
     internal class TaskManager
     {
-        static TaskManagerBase? _instance = null;
+        static TaskManagerBase _instance = null;
 
         static object _lock = new object();
         

@@ -11,7 +11,7 @@ namespace VPMCUService
             {EMESSAGE_TYPE.ADD_STRIP, JsonMsgProc4AddStripData },
             {EMESSAGE_TYPE.RELEASE_DIE_DB_RES, JsonMsgProc4ReleaseDie2DBRes },
             {EMESSAGE_TYPE.SET_DIE_DB_PARA, JsonMsgProc4DIE2DBPara },
-            {EMESSAGE_TYPE.SERVICE_RESET,JsomMsgProcServiceReset},
+            {EMESSAGE_TYPE.SERVICE_RESET,JsonMsgProcServiceReset},
             {EMESSAGE_TYPE.ADD_DEVICE, JsonMsgProcAddDevice },
             {EMESSAGE_TYPE.DEL_DEVICE, JsonMsgProcDelDevice },
             {EMESSAGE_TYPE.UPDATE_DEVICE, JsonMsgProcUpdateDevice },
@@ -31,7 +31,7 @@ namespace VPMCUService
             {EMESSAGE_TYPE.PATCH_ROLLBACK, JsonMsgProcPatchRollback},
         };
 
-        public static int JsonMegProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
+        public static int JsonMsgProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
         {
             if (dicFuncJsonProc.ContainsKey(msgType))
             {
@@ -51,22 +51,22 @@ namespace VPMCUService
 
         static string JsonMsgProcAddDevice(string jsonStr)
         {
-            JMBaseDeviceInfo? cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
-            JMResult resault = DeviceManager.GetInstance().AddDPUDevice(cond);
-            return JsonHelper.ObjectToJSON(resault);
+            JMBaseDeviceInfo cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
+            JMResult result = DeviceManager.GetInstance().AddDPUDevice(cond);
+            return JsonHelper.ObjectToJSON(result);
         }
         static string JsonMsgProcDelDevice(string jsonStr)
         {
-            JMBaseDeviceInfo? cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
-            JMResult resault = DeviceManager.GetInstance().DelDeviceInfo(cond);
-            return JsonHelper.ObjectToJSON(resault);
+            JMBaseDeviceInfo cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
+            JMResult result = DeviceManager.GetInstance().DelDeviceInfo(cond);
+            return JsonHelper.ObjectToJSON(result);
         }
 
         static string JsonMsgProcUpdateDevice(string jsonStr)
         {
-            JMBaseDeviceInfo? cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
-            JMResult resault = DeviceManager.GetInstance().UpDateDeviceInfo(cond);
-            return JsonHelper.ObjectToJSON(resault);
+            JMBaseDeviceInfo cond = JsonHelper.JsonToObject<JMBaseDeviceInfo>(jsonStr);
+            JMResult result = DeviceManager.GetInstance().UpdateDeviceInfo(cond);
+            return JsonHelper.ObjectToJSON(result);
         }
         static string JsonMsgProcQueryDevice(string jsonStr)
         {
@@ -94,21 +94,21 @@ namespace VPMCUService
                 }
             }
 
-            VOS_Log.InfoFormatted("query device resault: {0}", JsonHelper.ObjectToJSON(result));
+            VOS_Log.InfoFormatted("query device result: {0}", JsonHelper.ObjectToJSON(result));
 
             return JsonHelper.ObjectToJSON(result);
         }
 
         static string JsonMsgProc4KeepAlive(string jsonStr)
         {
-            JMDPUDeviceInfo? info = JsonHelper.JsonToObject<JMDPUDeviceInfo>(jsonStr);
+            JMDPUDeviceInfo info = JsonHelper.JsonToObject<JMDPUDeviceInfo>(jsonStr);
             DeviceManager.GetInstance().keepAliveProcess(info);
             return null;
         }
 
         static string JsonMsgProc4InitDie2DBRes(string jsonStr)
         {
-            Die2DBResInfo? info = JsonHelper.JsonToObject<Die2DBResInfo>(jsonStr);
+            Die2DBResInfo info = JsonHelper.JsonToObject<Die2DBResInfo>(jsonStr);
             TaskManager.GetInstance().InitRes(info);
             return null;
         }
@@ -116,21 +116,21 @@ namespace VPMCUService
 
         static string JsonMsgProc4AddStripData(string jsonStr)
         {
-            StripInfo? info = JsonHelper.JsonToObject<StripInfo>(jsonStr);
+            StripInfo info = JsonHelper.JsonToObject<StripInfo>(jsonStr);
             TaskManager.GetInstance().AddStripData(info);
             return null;
         }
 
         static string JsonMsgProc4ReleaseDie2DBRes(string jsonStr)
         {
-            JMReleaseRes? info = JsonHelper.JsonToObject<JMReleaseRes>(jsonStr);
+            JMReleaseRes info = JsonHelper.JsonToObject<JMReleaseRes>(jsonStr);
             TaskManager.GetInstance().ReleaseDie2DBRes(info);
             return null;
         }
 
         static string JsonMsgProc4DIE2DBPara(string jsonStr)
         {
-            JMInspectPara? param = JsonHelper.JsonToObject<JMInspectPara>(jsonStr);
+            JMInspectPara param = JsonHelper.JsonToObject<JMInspectPara>(jsonStr);
             JMDie2dbSetParaResault result = TaskManager.GetInstance().SetDie2DBPara(param);
             return JsonHelper.ObjectToJSON(result);
         }
@@ -146,7 +146,7 @@ namespace VPMCUService
             return null;
         }
 
-        static string JsomMsgProcServiceReset(string jsonStr)
+        static string JsonMsgProcServiceReset(string jsonStr)
         {
             TaskManager.GetInstance().release();
 
@@ -238,7 +238,7 @@ namespace VPMCUService
             return "";
         }
 
-        public static int ByteMegProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
+        public static int ByteMsgProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
         {
             if (EMESSAGE_TYPE.PATCH_PROCESS_RESULT == msgType)
             {

@@ -49,7 +49,7 @@ namespace VPMCUService
         /// Read once from the config file. With 1 a heartbeat registers unknown units and timed-out
         /// units are dropped from the table; any other value only updates units that already exist.
         /// </summary>
-        readonly int _dpu_access_model = VPMCUService.GlobalCfg.device_access_mode;
+        readonly int _dpu_access_model = GlobalCfg.device_access_mode;
 
         private Dictionary<string, int> _receive_dpu_msg_count
             = new Dictionary<string, int>();
@@ -77,7 +77,7 @@ namespace VPMCUService
         /// Countdown in ticks. The first reload happens on tick 5, then every 10 ticks. These
         /// counters are static but only the singleton's timer decrements them.
         /// </summary>
-        private static UInt32 _dev_updata_time = 5;
+        private static UInt32 _dev_update_time = 5;
         private static UInt32 _poll_log_time = 20;
         public DeviceManager()
         {
@@ -138,7 +138,7 @@ namespace VPMCUService
                 p_info.BaseInfo = info;
                 p_info.ServiceStartTime = null;
                 // New units start offline (1). Only a heartbeat sets the status to online (0).
-                p_info.DPUDeviceStatus = 1;
+                p_info.DPUDeviceStatus = (int)EDPU_DEVICE_STATUS.OFFLINE;
                 _dpu_list[info.DeviceID] = p_info;
 
 
@@ -198,7 +198,7 @@ namespace VPMCUService
             return ret;
         }
 
-        public JMResult UpDateDeviceInfo(JMBaseDeviceInfo info)
+        public JMResult UpdateDeviceInfo(JMBaseDeviceInfo info)
         {
             JMResult ret = new JMResult();
             lock (_dpu_info_lock)
@@ -251,9 +251,7 @@ namespace VPMCUService
             {
                 // Shallow copy: the dictionary is new, but the JMDPUDeviceInfo values are the same
                 // live objects.
-                Dictionary<string, JMDPUDeviceInfo> two = 
-                    new Dictionary<string, JMDPUDeviceInfo>(_dpu_list);
-                return two;
+                return new Dictionary<string, JMDPUDeviceInfo>(_dpu_list);
             }
         }
 
@@ -265,7 +263,7 @@ namespace VPMCUService
                 {
                     // Returns the first online unit in dictionary enumeration order, which is not
                     // a stable order.
-                    if (item.Value.DPUDeviceStatus == 0)
+                    if (item.Value.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE)
                     {
                         return item.Value;
                     }
@@ -282,7 +280,7 @@ namespace VPMCUService
             {
                 foreach (var item in _dpu_list)
                 {
-                    if (item.Value.DPUDeviceStatus == 0)  // online
+                    if (item.Value.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE)  // online
                     {
                         lstInfo.Add( item.Value );
                     }
@@ -328,17 +326,17 @@ namespace VPMCUService
                 // and new. It publishes on online to offline, on offline to online with a
                 // different start time, or on any restart detected above. Because && binds tighter
                 // than ||, ServiceHasChanged alone is enough.
-                if((_dpu_list[info.BaseInfo.DeviceID].DPUDeviceStatus == 0 && info.DPUDeviceStatus == 1)
-                    || (_dpu_list[info.BaseInfo.DeviceID].DPUDeviceStatus == 1
-                        && info.DPUDeviceStatus == 0 
+                if((_dpu_list[info.BaseInfo.DeviceID].DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE && info.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.OFFLINE)
+                    || (_dpu_list[info.BaseInfo.DeviceID].DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.OFFLINE
+                        && info.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE
                         && _dpu_list[info.BaseInfo.DeviceID].ServiceStartTime != info.ServiceStartTime
                         || ServiceHasChanged))
                 {
-                    VPMCUService.VOS_Log.InfoFormatted(_dpu_list[info.BaseInfo.DeviceID].ServiceStartTime 
+                    VOS_Log.InfoFormatted(_dpu_list[info.BaseInfo.DeviceID].ServiceStartTime 
                         + "  " + info.ServiceStartTime);
                     ServiceGeneral.GetInstance().publish((int)EMESSAGE_TYPE.SUB_DEVICE_STATUS_CHANGE,
                         JsonHelper.ObjectToJSON(p_Info));
-                    VPMCUService.VOS_Log.InfoFormatted( "dpu service status has changed, {0} {1}  \r\n {2}",
+                    VOS_Log.InfoFormatted( "dpu service status has changed, {0} {1}  \r\n {2}",
                         p_Info.BaseInfo.DevIp + ":" + p_Info.BaseInfo.DevPort.ToString(),
                         p_Info.DPUDeviceStatus,
                         JsonHelper.ObjectToJSON(info)
@@ -362,7 +360,7 @@ namespace VPMCUService
                     // In this mode a heartbeat alone registers a unit. It is kept only in memory
                     // and never written to the database.
                     _dpu_list.Add(info.BaseInfo.DeviceID, info);
-                    VPMCUService.VOS_Log.InfoFormatted("add DPU info: id: {0}, ip:{1}, port:{2}", 
+                    VOS_Log.InfoFormatted("add DPU info: id: {0}, ip:{1}, port:{2}", 
                         info.BaseInfo.DeviceID, info.BaseInfo.DevIp, info.BaseInfo.DevPort);
                     return;
                 }
@@ -404,23 +402,23 @@ namespace VPMCUService
                     JMDPUDeviceInfo info = new JMDPUDeviceInfo();
                     info.BaseInfo = item;
                     // Loaded units start offline until their first heartbeat.
-                    info.DPUDeviceStatus = 1;
+                    info.DPUDeviceStatus = (int)EDPU_DEVICE_STATUS.OFFLINE;
 
                     _dpu_list.TryAdd(item.DeviceID, info);
                 }
             }
         }
 
-        public StringMsg SendMsgToDpu(string DdvId, int msg, int msgType)
+        public StringMsg SendMsgToDpu(string devId, int msg, int msgType)
         {
-            return SendMsgToDpu(DdvId, msg.ToString(), msgType);
+            return SendMsgToDpu(devId, msg.ToString(), msgType);
         }
 
-        private GrpcClient GetDpuConnect(string DdvId)
+        private GrpcClient GetDpuConnect(string devId)
         {
             // An empty ID means "any unit": reuse a cached client or connect to the first online
             // one.
-            if (string.IsNullOrWhiteSpace(DdvId))
+            if (string.IsNullOrWhiteSpace(devId))
             {
                 return GetDpuConnect();
             }
@@ -429,9 +427,9 @@ namespace VPMCUService
             {
                 // A cached client is returned without checking the unit's current status. Entries
                 // are dropped only on timeout, delete or reset.
-                if (_dpu_connect_cache.ContainsKey(DdvId))
+                if (_dpu_connect_cache.ContainsKey(devId))
                 {
-                    return _dpu_connect_cache[DdvId];
+                    return _dpu_connect_cache[devId];
                 }
                 else
                 {
@@ -442,13 +440,13 @@ namespace VPMCUService
 
                     lock (_dpu_info_lock)
                     {
-                        if (!_dpu_list.ContainsKey(DdvId))
+                        if (!_dpu_list.ContainsKey(devId))
                         {
                             return null;
                         }
 
-                        dip = _dpu_list[DdvId].BaseInfo.DevIp;
-                        dport = _dpu_list[DdvId].BaseInfo.DevPort;
+                        dip = _dpu_list[devId].BaseInfo.DevIp;
+                        dport = _dpu_list[devId].BaseInfo.DevPort;
                     }
 
 
@@ -458,8 +456,8 @@ namespace VPMCUService
                         return null;
                     }
 
-                    _dpu_connect_cache[DdvId] = gcli;
-                    VOS_Log.InfoFormatted("great dpu connect, dev id: {0}", DdvId);
+                    _dpu_connect_cache[devId] = gcli;
+                    VOS_Log.InfoFormatted("great dpu connect, dev id: {0}", devId);
 
                     return gcli;
                 }
@@ -502,12 +500,12 @@ namespace VPMCUService
             }
         }
 
-        public StringMsg SendMsgToDpu( string DdvId, string msg, int msgType)
+        public StringMsg SendMsgToDpu( string devId, string msg, int msgType)
         {
-            GrpcClient gcli = GetDpuConnect(DdvId);
+            GrpcClient gcli = GetDpuConnect(devId);
             if (gcli == null)
             {
-                VOS_Log.ErrorFormatted("get DPU connect error, DPU id: {0}", DdvId);
+                VOS_Log.ErrorFormatted("get DPU connect error, DPU id: {0}", devId);
                 return null;
             }
             // The _send0 and _send1 markers bracket the remote call for the monitor log. They need
@@ -524,9 +522,6 @@ namespace VPMCUService
             List<JMDPUDeviceInfo> lst = GetAllOnlineDpu();
             foreach (JMDPUDeviceInfo item in lst)
             {
-                string ip = item.BaseInfo.DevIp;
-                int port = item.BaseInfo.DevPort;
-
                 GrpcClient gcli = GetDpuConnect(item.BaseInfo.DeviceID);
                 if (gcli == null)
                 {
@@ -545,7 +540,7 @@ namespace VPMCUService
                 ServiceMonitorLog.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_send1");
             }
 
-            return (int)0;
+            return 0;
         }
 
         public int SendMsgToAllDpu(int imsg, int msgType)
@@ -681,7 +676,7 @@ namespace VPMCUService
                 {
                     _receive_dpu_msg_count.Add(ip, 0);
                 }
-                msgCount = msgCount = _receive_dpu_msg_count[ip];
+                msgCount = _receive_dpu_msg_count[ip];
             }
 
             if(lastCount != msgCount)
@@ -716,15 +711,15 @@ namespace VPMCUService
                     // CheckDpuMsgCountIsChange runs only when the first two conditions hold, so
                     // the stored last count is only updated for online units that have timed out.
                     if (timeNow - item.Value.KeepTimeStamp > _dpu_timeout_time
-                        && item.Value.DPUDeviceStatus == 0
+                        && item.Value.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE
                         && !CheckDpuMsgCountIsChange(item.Value.BaseInfo.DevIp))
                     {
                         // IDs are collected and removed after the loop, because removing entries
                         // while enumerating the dictionary would throw.
                         tempDel.Add(item.Key);
 
-                        item.Value.DPUDeviceStatus = 1;
-                        item.Value.DPUDeviceOfflineMsg = 1;
+                        item.Value.DPUDeviceStatus = (int)EDPU_DEVICE_STATUS.OFFLINE;
+                        item.Value.DPUDeviceOfflineMsg = (int)EDPU_OFFLINE_MSG.TIMEOUT;
 
 
                         // Publishes while holding _dpu_info_lock.
@@ -795,7 +790,7 @@ namespace VPMCUService
         {
             if(ServiceGeneral.GetInstance().init() != 0)
             {
-                VPMCUService.VOS_Log.Error("service net init error");
+                VOS_Log.Error("service net init error");
                 return false;
             }
 
@@ -809,7 +804,7 @@ namespace VPMCUService
 
             _dev_timer.Start();
 
-            VPMCUService.VOS_Log.InfoFormatted("MCU service running ...");
+            VOS_Log.InfoFormatted("MCU service running ...");
 
             return true;
         }
@@ -821,7 +816,7 @@ namespace VPMCUService
 
         private void timerWork()
         {
-            --_dev_updata_time;
+            --_dev_update_time;
             --_poll_log_time;
             // The timer is stopped while the work runs, so ticks do not overlap. It is started
             // again even when the work throws.
@@ -830,12 +825,12 @@ namespace VPMCUService
             {
                 DPUTimerWork();
 
-                if (_dev_updata_time == 0)
+                if (_dev_update_time == 0)
                 {
                     loadDevInfoFromDB();
                     // After the first run the interval grows to 10 ticks, about 15 s. A decrement from
                     // 0 would wrap the UInt32, but each counter is reset here whenever it reaches 0.
-                    _dev_updata_time = 10;
+                    _dev_update_time = 10;
                 }
 
                 if(_poll_log_time == 0)
