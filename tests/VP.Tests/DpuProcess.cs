@@ -18,7 +18,7 @@ namespace VP.Tests
         public static readonly string Id = tools.CreateDevID("127.0.0.1", Port);
         static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
         static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
-        public static readonly string Folder = Copy(Path.Combine(Root, "003_VPDPUService/bin", Configuration, "net10.0"),
+        public static readonly string Folder = Copy(Path.Combine(Root, "VPDPUService/bin", Configuration, "net10.0"),
             Path.Combine(AppContext.BaseDirectory, "dpu"));
         static readonly string Settings = File.ReadAllText(Path.Combine(Folder, "appsettings.json"));
 

@@ -171,7 +171,7 @@ namespace VPDPUService
 
         public int SetOrgGdsFlag(int flag) => stormInterface.SetOrgGdsFlag(flag);
 
-        public int SetALLOrgGdsMaskFlag(int flag) => stormInterface.SetAllMaskFlag(flag);
+        public int SetAllMaskFlag(int flag) => stormInterface.SetAllMaskFlag(flag);
 
         public void DiscardStripValue(int strip_no)
         {

@@ -5,7 +5,7 @@ namespace VPDPUService
     class ServiceGeneral
     {
         /// <summary>The service runs until this is set to 55555 (SERVICE_RESET).</summary>
-        public static int _running_statue = 0;
+        public static int _running_status = 0;
 
         private static ServiceGeneral _instance = null;
         private static readonly object _lock_instance = new object();

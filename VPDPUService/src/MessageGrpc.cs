@@ -26,13 +26,13 @@ namespace VPDPUService
                     {
                         VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, requestMessage);
                     }
-                    MessageProcess.JsonMegProc(requestMessage, (EMESSAGE_TYPE)msgType, ref responseMessage);
+                    MessageProcess.JsonMsgProc(requestMessage, (EMESSAGE_TYPE)msgType, ref responseMessage);
                 }
                 else if (msgType > (int)EMESSAGE_TYPE.BYTE_MSG_BEG && msgType < (int)EMESSAGE_TYPE.BYTE_MSG_END)
                 {
                     byte[] result = BitConverter.GetBytes(0);
                     VOS_Log.InfoFormatted("receive msg type: {0}, message: {1}", msgType, int.Parse(requestMessage));
-                    MessageProcess.ByteMegProc(BitConverter.GetBytes(int.Parse(requestMessage)), (EMESSAGE_TYPE)msgType, ref result);
+                    MessageProcess.ByteMsgProc(BitConverter.GetBytes(int.Parse(requestMessage)), (EMESSAGE_TYPE)msgType, ref result);
                     responseMessage = BitConverter.ToInt32(result, 0).ToString();
                 }
                 else if (msgType == (int)EMESSAGE_TYPE.CLIENT_CONNECT)
@@ -66,29 +66,29 @@ namespace VPDPUService
 
         public override async Task<StringMsg> GPCSInterface(IAsyncStreamReader<StreamMsg> requestStream, ServerCallContext context)
         {
-            List<byte> temlist = new List<byte>();
+            List<byte> received = new List<byte>();
             int msgType = -1;
 
             while (await requestStream.MoveNext())
             {
                 msgType = requestStream.Current.Code;
-                temlist.AddRange(requestStream.Current.Msg);
-                if (temlist.Count > 524288000)
+                received.AddRange(requestStream.Current.Msg);
+                if (received.Count > 524288000)
                 {
-                    temlist.Clear();
+                    received.Clear();
                     break;
                 }
             }
             ServiceMonitor.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_recv0");
 
-            if (temlist.Count == 0)
+            if (received.Count == 0)
                 return new StringMsg { Code = 0 };
 
             if (msgType > (int)EMESSAGE_TYPE.BYTE_MSG_BEG && msgType < (int)EMESSAGE_TYPE.BYTE_MSG_END)
             {
                 byte[] byteResult = BitConverter.GetBytes(0);
 
-                MessageProcess.ByteMegProc(temlist.ToArray(), (EMESSAGE_TYPE)msgType, ref byteResult);
+                MessageProcess.ByteMsgProc(received.ToArray(), (EMESSAGE_TYPE)msgType, ref byteResult);
             }
             else
             {
@@ -97,7 +97,7 @@ namespace VPDPUService
             ServiceMonitor.AddMonitor(Enum.GetName(typeof(EMESSAGE_TYPE), (EMESSAGE_TYPE)msgType) + "_recv1");
             return new StringMsg
             {
-                Code = temlist.Count
+                Code = received.Count
             };
         }
 
@@ -116,10 +116,10 @@ namespace VPDPUService
 
         public override async Task GPSSCSInterface(IAsyncStreamReader<StreamMsg> requestStream, IServerStreamWriter<StreamMsg> responseStream, ServerCallContext context)
         {
-            List<byte> temlist = new List<byte>();
+            List<byte> received = new List<byte>();
             while (await requestStream.MoveNext())
             {
-                temlist.AddRange(requestStream.Current.Msg);
+                received.AddRange(requestStream.Current.Msg);
 
                 await responseStream.WriteAsync(new StreamMsg()
                 {

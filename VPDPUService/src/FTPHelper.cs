@@ -21,7 +21,7 @@ namespace VPDPUService
             init();
         }
 
-        private static void ftplog(FtpTraceLevel lever, string msg)
+        private static void ftplog(FtpTraceLevel level, string msg)
         {
         }
 
@@ -91,7 +91,7 @@ namespace VPDPUService
             return false;
         }
 
-        public static void CreatFtpCmdFile(string strip_file_name)
+        public static void CreateFtpCmdFile(string strip_file_name)
         {
             string path = @"T:\StripPic";
             // Determine whether the directory exists.

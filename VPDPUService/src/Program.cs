@@ -13,7 +13,7 @@ namespace VPDPUService
             DeviceManager.GetInstance().init();
             VOS_Log.InfoFormatted("DPU service running on {0}:{1}", GlobalCfg.local_ip, GlobalCfg.local_port);
 
-            while (ServiceGeneral._running_statue != 55555)
+            while (ServiceGeneral._running_status != 55555)
             {
                 Thread.Sleep(100);
             }

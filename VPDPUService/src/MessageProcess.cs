@@ -13,7 +13,7 @@ namespace VPDPUService
             { EMESSAGE_TYPE.ADD_STRIP, JsonMsgProc4AddStripData},
             { EMESSAGE_TYPE.RELEASE_DIE_DB_RES, JsonMsgProc4ReleaseDie2DBRes},
             { EMESSAGE_TYPE.SET_DIE_DB_PARA, JsonMsgProc4DIE2DBPara},
-            { EMESSAGE_TYPE.SERVICE_RESET, JsomMsgProcServiceReset},
+            { EMESSAGE_TYPE.SERVICE_RESET, JsonMsgProcServiceReset},
             { EMESSAGE_TYPE.GET_STRIP_COL_ROW, JsonMsgProc4GetStripPara },
             { EMESSAGE_TYPE.QUERY_STRIP_OFFSET, JsonMsgProc4GetStripOffset },
             { EMESSAGE_TYPE.PATCH_INFO, JsonMsgProc4PatchUpgrade},
@@ -28,14 +28,14 @@ namespace VPDPUService
         };
 
 
-        public static int JsonMegProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
+        public static int JsonMsgProc(string jsonStr, EMESSAGE_TYPE msgType, ref string jsonResult)
         {
             if (dicFuncJsonProc.ContainsKey(msgType))
             {
-                var processTmp = dicFuncJsonProc[msgType](jsonStr);
-                if (processTmp != null)
+                var result = dicFuncJsonProc[msgType](jsonStr);
+                if (result != null)
                 {
-                    jsonResult = processTmp;
+                    jsonResult = result;
                 }
             }
             else
@@ -84,9 +84,9 @@ namespace VPDPUService
             return null;
         }
 
-        private static string JsomMsgProcServiceReset(string jsonStr)
+        private static string JsonMsgProcServiceReset(string jsonStr)
         {
-            ServiceGeneral._running_statue = 55555;
+            ServiceGeneral._running_status = 55555;
             return null;
         }
 
@@ -145,7 +145,7 @@ namespace VPDPUService
             return "";
         }
 
-        public static int ByteMegProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
+        public static int ByteMsgProc(byte[] msgData, EMESSAGE_TYPE msgType, ref byte[] resultData)
         {
             if (msgType == EMESSAGE_TYPE.SET_ORGGDS_FLAG)
             {
@@ -153,7 +153,7 @@ namespace VPDPUService
             }
             else if (msgType == EMESSAGE_TYPE.SET_ALLMASK_FLAG)
             {
-                return StormInspectMng.GetInstance().SetALLOrgGdsMaskFlag(BitConverter.ToInt32(msgData, 0));
+                return StormInspectMng.GetInstance().SetAllMaskFlag(BitConverter.ToInt32(msgData, 0));
             }
             else if (msgType == EMESSAGE_TYPE.DISCARD_STRIP_VALUE)
             {
