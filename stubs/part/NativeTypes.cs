@@ -1,4 +1,4 @@
-// Opaque stand-ins for the native types that the decompiled engine fragment (002_part) names and no
+// Opaque stand-ins for the native types that the decompiled engine fragment (part) names and no
 // file declares: the C++ standard library, boost, OpenCV, HALCON, ACE, CUDA, Win32, log4cplus and the
 // engine's own classes. They carry no members; the fragment only passes pointers to them.
 #pragma warning disable CS8981

@@ -180,11 +180,11 @@ internal unsafe partial class Module1 {
     {
         int index;
         int count;
-        count = jah(node);
+        count = GetArefCount(node);
         index = 0;
         if (0 < count) {
             do {
-                DSArefNode* aref = jad(node, index);
+                DSArefNode* aref = GetArefAt(node, index);
                 gzi(self, aref, oStack, img, thumbnail_wpixel, thumbnail_hpixel, para, layerNo, minx, miny, maxx, maxy);
                 index = index + 1;
             } while (index < count);

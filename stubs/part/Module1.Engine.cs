@@ -1,4 +1,4 @@
-// The engine's own static fields and native functions that the decompiled fragment (002_part) uses
+// The engine's own static fields and native functions that the decompiled fragment (part) uses
 // and no piece declares: declared here so that Module1 compiles. Nothing calls them at run time.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -404,12 +404,12 @@ internal partial class Module1
     internal static extern unsafe void irb(std.Block16Bytes043* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void isd(std.gi* p0);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void itt(DSParse* p0, int* p1, DSCellNode* p2, DSOrientationStack* p3, int p4);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void itw(DSParse* p0, int* p1, DSSrefNode* p2, DSOrientationStack* p3, int p4);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe void itz(DSParse* p0, int* p1, DSArefNode* p2, DSOrientationStack* p3, int p4);
+    [DllImport("StormInspect", EntryPoint = "itt", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe void ParseCellContent(DSParse* p0, int* p1, DSCellNode* p2, DSOrientationStack* p3, int p4);
+    [DllImport("StormInspect", EntryPoint = "itw", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe void ParseSref(DSParse* p0, int* p1, DSSrefNode* p2, DSOrientationStack* p3, int p4);
+    [DllImport("StormInspect", EntryPoint = "itz", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe void ParseAref(DSParse* p0, int* p1, DSArefNode* p2, DSOrientationStack* p3, int p4);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void iud(DSParse* p0, DSCellNode* p1, DSOrientationStack* p2, int p3);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
@@ -426,32 +426,32 @@ internal partial class Module1
     internal static extern unsafe void ive(std.DataBlock06* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void ivg(std.DataBlock03* p0);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe int izw(DSCellNode* p0, std.bc* p1);
+    [DllImport("StormInspect", EntryPoint = "izw", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe int CellNameEquals(DSCellNode* p0, std.bc* p1);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe DSPolygonNode* izz(DSCellNode* p0, int p1);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe DSSrefNode* jab(DSCellNode* p0, int p1);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe DSArefNode* jad(DSCellNode* p0, int p1);
+    [DllImport("StormInspect", EntryPoint = "jab", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe DSSrefNode* GetSrefAt(DSCellNode* p0, int p1);
+    [DllImport("StormInspect", EntryPoint = "jad", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe DSArefNode* GetArefAt(DSCellNode* p0, int p1);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe int jae(DSCellNode* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe int jaf(DSCellNode* p0);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe int jah(DSCellNode* p0);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe int jai(DSCellNode* p0);
+    [DllImport("StormInspect", EntryPoint = "jah", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe int GetArefCount(DSCellNode* p0);
+    [DllImport("StormInspect", EntryPoint = "jai", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe int GetSrefCount(DSCellNode* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void jak(DSCellNode* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void jal(DSCellNode* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void jam(DSCellNode* p0);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe DSCellNode* jay(DSCellList* p0, int p1);
-    [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern unsafe int jaz(DSCellList* p0);
+    [DllImport("StormInspect", EntryPoint = "jay", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe DSCellNode* GetCellAt(DSCellList* p0, int p1);
+    [DllImport("StormInspect", EntryPoint = "jaz", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern unsafe int GetCellCount(DSCellList* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void jdb(std.aao* p0);
     [DllImport("StormInspect", CallingConvention = CallingConvention.Cdecl)]

@@ -13,7 +13,7 @@ internal partial class Module1
     internal static unsafe std.my* CopyPointerValue(std.gk* a, std.my* b)
     {
         *(long*)b = *(long*)a;
-        return (std.my*)b;
+        return b;
     }
     /// <summary>
     /// The iterator stores only the raw element pointer. _Pvector is not recorded.
@@ -21,7 +21,7 @@ internal partial class Module1
     internal static unsafe std.ol* InitPointerIterator(std.ol* a, int* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
-        return (std.ol*)a;
+        return a;
     }
     internal static unsafe void ResetDijState() { dij = GetSystemErrorCategory(); }
     internal static unsafe void ResetDjhState() { djh = GetSystemErrorCategory(); }
@@ -43,12 +43,12 @@ internal partial class Module1
     internal static unsafe DSCellNode* FindCellNodeByName(DSBuild* a, std.bc* cellName)
     {
         int i;
-        for (i = 0; i < jaz((DSCellList*)a); i = i + 1)
+        for (i = 0; i < GetCellCount((DSCellList*)a); i = i + 1)
         {
-            DSCellNode* ptr = jay((DSCellList*)a, i);
+            DSCellNode* ptr = GetCellAt((DSCellList*)a, i);
             if (ptr != null)
             {
-                if (izw(ptr, cellName) != 0)
+                if (CellNameEquals(ptr, cellName) != 0)
                 {
                     return ptr;
                 }
@@ -124,32 +124,32 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Visits a cell by first handling its own content with itt, then each structure reference,
+    /// Visits a cell by first handling its own content with ParseCellContent, then each structure reference,
     /// then each array reference. All of them share the same vertex counter and orientation stack,
     /// so the order of the visits determines the order of the output.
     /// </summary>
     internal static unsafe void ParseCellRecursive(DSParse* a, int* pVertex, DSCellNode* node, DSOrientationStack* oStack, int lay_num)
     {
-        itt(a, pVertex, node, oStack, lay_num);
+        ParseCellContent(a, pVertex, node, oStack, lay_num);
         int num;
-        int num2 = jai(node);
+        int num2 = GetSrefCount(node);
         int num3;
         // A cell with no references skips both loops, so only its own content is handled.
         if (num2 > 0)
         {
             for (num3 = 0; num3 < num2; num3 = num3 + 1)
             {
-                DSSrefNode* sref = jab(node, num3);
-                itw(a, pVertex, sref, oStack, lay_num);
+                DSSrefNode* sref = GetSrefAt(node, num3);
+                ParseSref(a, pVertex, sref, oStack, lay_num);
             }
         }
-        int arefNum = jah(node);
+        int arefNum = GetArefCount(node);
         if (arefNum > 0)
         {
             for (num = 0; num < arefNum; num = num + 1)
             {
-                DSArefNode* aref = jad(node, num);
-                itz(a, pVertex, aref, oStack, lay_num);
+                DSArefNode* aref = GetArefAt(node, num);
+                ParseAref(a, pVertex, aref, oStack, lay_num);
             }
         }
     }
@@ -159,14 +159,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ParseSrefChildren(DSParse* a, int* pVertex, DSCellNode* node, DSOrientationStack* oStack, int lay_num)
     {
-        int num2 = jai(node);
+        int num2 = GetSrefCount(node);
         int num3;
         if (num2 > 0)
         {
             for (num3 = 0; num3 < num2; num3 = num3 + 1)
             {
-                DSSrefNode* sref = jab(node, num3);
-                itw(a, pVertex, sref, oStack, lay_num);
+                DSSrefNode* sref = GetSrefAt(node, num3);
+                ParseSref(a, pVertex, sref, oStack, lay_num);
             }
         }
     }
@@ -176,13 +176,13 @@ internal partial class Module1
     internal static unsafe void ParseArefChildren(DSParse* a, int* pVertex, DSCellNode* node, DSOrientationStack* oStack, int lay_num)
     {
         int num;
-        int arefNum = jah(node);
+        int arefNum = GetArefCount(node);
         if (arefNum > 0)
         {
             for (num = 0; num < arefNum; num = num + 1)
             {
-                DSArefNode* aref = jad(node, num);
-                itz(a, pVertex, aref, oStack, lay_num);
+                DSArefNode* aref = GetArefAt(node, num);
+                ParseAref(a, pVertex, aref, oStack, lay_num);
             }
         }
     }
@@ -191,10 +191,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ParseCellAllLayers(DSParse* a, DSCellNode* node, DSOrientationStack* oStack, int lay_num)
     {
-        Module1.iud(a, node, oStack, lay_num);
-        Module1.iue(a, node, oStack, lay_num);
-        Module1.iuf(a, node, oStack, lay_num);
-        Module1.iuh(a, node, oStack, lay_num);
+        iud(a, node, oStack, lay_num);
+        iue(a, node, oStack, lay_num);
+        iuf(a, node, oStack, lay_num);
+        iuh(a, node, oStack, lay_num);
     }
     internal static unsafe void ReleaseVertexMaker(std.DataBlock07* a) { ivc(a); return; }
     internal static unsafe void ReleaseVertexMakerDp(std.DataBlock06* a) { ive(a); return; }
@@ -202,7 +202,7 @@ internal partial class Module1
     internal static unsafe std.zm* CopyZlToZm(std.Block16Bytes051* a, std.zm* b)
     {
         *(long*)b = *(long*)a;
-        return (std.zm*)b;
+        return b;
     }
     /// <summary>
     /// Two handles are equal only when their first 8-byte fields are identical.
@@ -214,7 +214,7 @@ internal partial class Module1
     internal static unsafe std.zy* InitListNodeIterator(std.zy* a, std.zn* _Pnode, std.zz* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.zy*)a;
+        return a;
     }
     internal static unsafe void FreeListNode(std.Block16Bytes051* a, std.zn* _Newnode) { delete((void*)_Newnode); }
     internal static unsafe void ReleaseThreadDataAaf(boost.detail.aaf* a)
@@ -275,30 +275,30 @@ internal partial class Module1
         jgi(a, node, oStack, lay_num);
         jgj(a, node, oStack, lay_num);
         int num;
-        int num2 = jai(node);
+        int num2 = GetSrefCount(node);
         int num3;
         if (num2 > 0)
         {
             for (num3 = 0; num3 < num2; num3 = num3 + 1)
             {
-                DSSrefNode* sref = jab(node, num3);
-                Module1.jgk(a, sref, oStack, lay_num);
+                DSSrefNode* sref = GetSrefAt(node, num3);
+                jgk(a, sref, oStack, lay_num);
             }
         }
-        int arefNum = jah(node);
+        int arefNum = GetArefCount(node);
         if (arefNum > 0)
         {
             for (num = 0; num < arefNum; num = num + 1)
             {
-                DSArefNode* ptr3 = jad(node, num);
-                Module1.jgl(a, ptr3, oStack, lay_num);
+                DSArefNode* ptr3 = GetArefAt(node, num);
+                jgl(a, ptr3, oStack, lay_num);
             }
         }
     }
     internal static unsafe void ResetDypState() { dyp = GetSystemErrorCategory(); }
     internal static unsafe void ResetDzbState() { dzb = GetSystemErrorCategory(); }
     internal static unsafe void ResetDyuValue() { dyu = GetGenericErrorCategory(); }
-    internal static unsafe void RegisterJgtExitHandler() { _atexit_m((delegate*<void>)(&Module1.jgt)); }
+    internal static unsafe void RegisterJgtExitHandler() { _atexit_m((delegate*<void>)(&jgt)); }
     internal static unsafe void ResetEaaState() { eaa = GetSystemErrorCategory(); }
     internal static unsafe void ResetEaoState() { eao = GetSystemErrorCategory(); }
     internal static unsafe void ResetEagValue() { eag = GetGenericErrorCategory(); }
@@ -425,14 +425,14 @@ internal partial class Module1
     internal static unsafe void ComputeBuildBoundingBox(BuildBoundingBox* a, DSBuild* _build)
     {
         int num;
-        int num2 = jaz((DSCellList*)_build);
+        int num2 = GetCellCount((DSCellList*)_build);
         for (num = 0; num < num2; num = num + 1)
         {
-            DSCellNode* ptr = jay((DSCellList*)_build, num);
+            DSCellNode* ptr = GetCellAt((DSCellList*)_build, num);
             if (ptr != null)
             {
-                Module1.ProcessCellPolygons(a, ptr);
-                Module1.ProcessCellBoxes(a, ptr);
+                ProcessCellPolygons(a, ptr);
+                ProcessCellBoxes(a, ptr);
                 jam(ptr);
             }
         }
@@ -451,7 +451,7 @@ internal partial class Module1
                 DSPolygonNode* ptr = izz(cell, i);
                 if (ptr != null)
                 {
-                    Module1.ProcessPolygonNode(ptr);
+                    ProcessPolygonNode(ptr);
                 }
             }
         }
@@ -468,7 +468,7 @@ internal partial class Module1
         {
             for (i = 0; i < num; i = i + 1)
             {
-                Module1.ProcessBoxNode(izy(cell, i));
+                ProcessBoxNode(izy(cell, i));
             }
         }
         jal(cell);
@@ -480,9 +480,9 @@ internal partial class Module1
     internal static unsafe void InitBuildBoundingBox(BuildBoundingBox* a, DSBuild* _build)
     {
         *(long*)a = (long)_build;
-        Module1.ComputeBuildBoundingBox(a, _build);
+        ComputeBuildBoundingBox(a, _build);
         DSCellNode* ptr2 = iou(_build);
-        Module1.jmn(a, _build, ptr2);
+        jmn(a, _build, ptr2);
     }
     internal static unsafe void ResetEiuState() { eiu = GetSystemErrorCategory(); }
     internal static unsafe void ResetEjuState() { eju = GetSystemErrorCategory(); }
@@ -501,9 +501,9 @@ internal partial class Module1
     internal static unsafe void ResetEydState() { eyd = GetSystemErrorCategory(); }
     internal static unsafe void ResetExoValue() { exo = GetGenericErrorCategory(); }
     internal static unsafe void ResetExuValue() { exu = azp; }
-    internal static unsafe void RegisterJnoExitHandler() { _atexit_m((delegate*<void>)(&Module1.jno)); }
-    internal static unsafe void RegisterJnqExitHandler() { _atexit_m((delegate*<void>)(&Module1.jnq)); }
-    internal static unsafe void RegisterJnsExitHandler() { _atexit_m((delegate*<void>)(&Module1.jns)); }
+    internal static unsafe void RegisterJnoExitHandler() { _atexit_m((delegate*<void>)(&jno)); }
+    internal static unsafe void RegisterJnqExitHandler() { _atexit_m((delegate*<void>)(&jnq)); }
+    internal static unsafe void RegisterJnsExitHandler() { _atexit_m((delegate*<void>)(&jns)); }
     internal static unsafe int GetGdsLayerCount(GDSGrid* a, sbyte* path)
     {
         int result = kck(path);
@@ -587,7 +587,7 @@ internal partial class Module1
     internal static unsafe std.abr* CopyAceToAbr(std.Block16Bytes050* a, std.abr* b)
     {
         *(long*)b = *(long*)a;
-        return (std.abr*)b;
+        return b;
     }
     /// <summary>
     /// Points 32 bytes past the address stored in the first field of a.
@@ -600,18 +600,18 @@ internal partial class Module1
     internal static unsafe std.acw* CopyAchToAcw(std.Block16Bytes052* a, std.acw* b)
     {
         *(long*)b = *(long*)a;
-        return (std.acw*)b;
+        return b;
     }
     internal static unsafe bool AreSameAbsHandle(std.Block8Bytes129* a, std.Block8Bytes129* _Right) { return *(long*)a == *(long*)_Right; }
     internal static unsafe std.abg* InitAbgIterator(std.abg* a, ulong** _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
-        return (std.abg*)a;
+        return a;
     }
     internal static unsafe std.abh* InitAbhIterator(std.abh* a, int** _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
-        return (std.abh*)a;
+        return a;
     }
     internal static unsafe void ProcessAdjItem(std.adj* a)
     {
@@ -635,12 +635,12 @@ internal partial class Module1
     internal static unsafe std.adb* InitAcsNodeIterator(std.adb* a, std.acs* _Pnode, std.acu* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.adb*)a;
+        return a;
     }
     internal static unsafe std.ade* InitAcxNodeIterator(std.ade* a, std.acx* _Pnode, std.adh* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.ade*)a;
+        return a;
     }
     /// <summary>
     /// Returns null for a zero count, the same as the other array allocators.
@@ -756,14 +756,14 @@ internal partial class Module1
     internal static unsafe void ResetFirState() { fir = GetSystemErrorCategory(); }
     internal static unsafe void ResetFhnValue() { fhn = GetGenericErrorCategory(); }
     internal static unsafe void ResetFicValue() { fic = azp; }
-    internal static unsafe void RegisterKblExitHandler() { _atexit_m((delegate*<void>)(&Module1.kbl)); }
-    internal static unsafe void RegisterKbrExitHandler() { _atexit_m((delegate*<void>)(&Module1.kbr)); }
+    internal static unsafe void RegisterKblExitHandler() { _atexit_m((delegate*<void>)(&kbl)); }
+    internal static unsafe void RegisterKbrExitHandler() { _atexit_m((delegate*<void>)(&kbr)); }
     /// <summary>
     /// Sets the shared operation mode, which is process-wide static state.
     /// </summary>
     internal static void SetOpMode(int opMode)
     {
-        Module1.fjx = opMode;
+        fjx = opMode;
         return;
     }
     internal static unsafe void ResetFkoState() { fko = GetSystemErrorCategory(); }
@@ -774,7 +774,7 @@ internal partial class Module1
     internal static unsafe void ResetFmyState() { fmy = GetSystemErrorCategory(); }
     internal static unsafe void ResetFmgValue() { fmg = GetGenericErrorCategory(); }
     internal static unsafe void ResetFmsValue() { fms = azp; }
-    internal static unsafe void RegisterKdhExitHandler() { _atexit_m((delegate*<void>)(&Module1.kdh)); }
+    internal static unsafe void RegisterKdhExitHandler() { _atexit_m((delegate*<void>)(&kdh)); }
     internal static unsafe int InitGpuMemForDie2Db(SingletonData* a)
     {
         int result = InitGpuMem4Die2DB();
@@ -788,35 +788,35 @@ internal partial class Module1
     internal static unsafe std.agp* CopyAgeToAgp(std.Block16Bytes053* a, std.agp* b)
     {
         *(long*)b = *(long*)a;
-        return (std.agp*)b;
+        return b;
     }
     internal static unsafe bool AreSameAfyHandle(std.Block8Bytes130* a, std.Block8Bytes130* _Right) { return *(long*)a == *(long*)_Right; }
     internal static unsafe std.agx* CopyAghToAgx(std.Block16Bytes045* a, std.agx* b)
     {
         *(long*)b = *(long*)a;
-        return (std.agx*)b;
+        return b;
     }
     internal static unsafe std.agz* CopyAgiToAgz(std.Block16Bytes046* a, std.agz* b)
     {
         *(long*)b = *(long*)a;
-        return (std.agz*)b;
+        return b;
     }
     internal static unsafe bool AreSameAfzHandle(std.Block8Bytes122* a, std.Block8Bytes122* _Right) { return *(long*)a == *(long*)_Right; }
     internal static unsafe bool AreSameAgaHandle(std.Block8Bytes123* a, std.Block8Bytes123* _Right) { return *(long*)a == *(long*)_Right; }
     internal static unsafe std.agv* InitAgvNodeIterator(std.agv* a, std.agr* _Pnode, std.agw* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.agv*)a;
+        return a;
     }
     internal static unsafe std.ahl* InitAhlNodeIterator(std.ahl* a, std.agy* _Pnode, std.ahd* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.ahl*)a;
+        return a;
     }
     internal static unsafe std.ahm* InitAhmNodeIterator(std.ahm* a, std.aha* _Pnode, std.ahf* _Plist)
     {
         *(long*)a = (long)_Pnode;
-        return (std.ahm*)a;
+        return a;
     }
     /// <summary>
     /// This uses the same 48-byte element limit as the other 48-byte allocators. Both failure paths
