@@ -89,7 +89,7 @@ namespace VPMCUService
 
             foreach (string item in dpu_ids)
             {
-                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DBResInfo>(info), (int)MCURequestActionType.SET_RESOURCE_INFO);
+                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DBResInfo>(info), (int)MCURequstActionType.SET_RESOURCE_INFO);
             }
 
             return 0;
@@ -117,7 +117,7 @@ namespace VPMCUService
 
             foreach (string item in dpu_ids)
             {
-                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DieInitPara>(info), (int)MCURequestActionType.SET_DIE2DIE_RES);
+                DeviceManager.GetInstance().SendMsgToDpu(item, JsonHelper.ObjectToJSON<common.Die2DieInitPara>(info), (int)MCURequstActionType.SET_DIE2DIE_RES);
             }
 
             return 0;
@@ -150,7 +150,7 @@ namespace VPMCUService
                 return 0;
             }
 
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequestActionType.NEW_STRIP_TASK);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequstActionType.NEW_STRIP_TASK);
             // The serialized payload is cached even when the send fails, so ResendStripData2Dpu
             // can replay it later. The HashSet drops identical payloads sent more than once.
             lock(_lock_strip_infos)
@@ -213,7 +213,7 @@ namespace VPMCUService
 
             foreach (string item in set)
             {
-                StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, item, (int)MCURequestActionType.NEW_STRIP_TASK);
+                StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, item, (int)MCURequstActionType.NEW_STRIP_TASK);
                 if (respond == null || respond.Code != (int)MSGDataType.STR_TP_NORMAL)
                 {
                     VOS_Log.ErrorFormatted("resend strip info to dpu error, info: {0}", item);
@@ -242,7 +242,7 @@ namespace VPMCUService
                 info = StripDic[stripNo];
             }
 
-            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequestActionType.RELEASE_STRIP_TASK);
+            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequstActionType.RELEASE_STRIP_TASK);
 
             lock (_lock_strip)
             {
@@ -482,7 +482,7 @@ namespace VPMCUService
                 // The same para object is reused for every DPU; m_strip_nos is overwritten before
                 // each send, so it ends up holding the last DPU's list.
                 para.m_strip_nos = arr;
-                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<JMDie2DiePara>(para), (int)MCURequestActionType.DPU_SET_DIE2DIE_PARA);
+                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<JMDie2DiePara>(para), (int)MCURequstActionType.DPU_SET_DIE2DIE_PARA);
             }
         }
 
@@ -516,7 +516,7 @@ namespace VPMCUService
                 VOS_Log.InfoFormatted("set strip no  list: {0}, dpu id: {1}, start no: {2}", str, id, para.m_start_strip_no);
                 ++start;
                 para.m_strip_nos = arr;
-                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<common.JMInspectPara>(para), (int)MCURequestActionType.DPU_SET_DIE2DB_PARA);
+                DeviceManager.GetInstance().SendMsgToDpu(id, JsonHelper.ObjectToJSON<common.JMInspectPara>(para), (int)MCURequstActionType.DPU_SET_DIE2DB_PARA);
             }
 
             return para;
@@ -560,7 +560,7 @@ namespace VPMCUService
                 }
                 devid = _strip_no_devid[strip_no];
             }
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, (strip_no / 1000).ToString(), (int)MCURequestActionType.GET_STRIP_OFFSET_INFO);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, (strip_no / 1000).ToString(), (int)MCURequstActionType.GET_STRIP_OFFSET_INFO);
             if(respond == null)
             {
                 JMStripOffsetInfo info = new JMStripOffsetInfo();
@@ -586,7 +586,7 @@ namespace VPMCUService
             {
                 if(oh_index == item.Value)
                 {
-                    DeviceManager.GetInstance().SendMsgToDpu(item.Key, (strip_no / 1000).ToString(), (int)MCURequestActionType.DISCARD_STRIP_VALUE);
+                    DeviceManager.GetInstance().SendMsgToDpu(item.Key, (strip_no / 1000).ToString(), (int)MCURequstActionType.DISCARD_STRIP_VALUE);
                 }
             }
         }
@@ -651,7 +651,7 @@ namespace VPMCUService
             }
             
             string data = JsonHelper.ObjectToJSON<common.JMReleaseRes>(resInfo);
-            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequestActionType.RELEASE_RES);
+            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequstActionType.RELEASE_RES);
             
             return 0;
         }
@@ -672,7 +672,7 @@ namespace VPMCUService
                 dpuId = _strip_no_devid[index];
             }            
 
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(dpuId, JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg), (int)MCURequestActionType.ADJUST_GDSMIN);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(dpuId, JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg), (int)MCURequstActionType.ADJUST_GDSMIN);
             if(respond == null)
             {
                 VOS_Log.ErrorFormatted("AdjustGdsMin error: {0}", JsonHelper.ObjectToJSON<JMAdjustGdsMinArg>(arg));
@@ -683,7 +683,7 @@ namespace VPMCUService
 
         public void SaveRegInfo()
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequestActionType.SAVE_REG_INFO);
+            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequstActionType.SAVE_REG_INFO);
         }
 
         private object _lock_strip = new object();

@@ -112,7 +112,7 @@ namespace VPMCUService
                 }
                 return 0;
             }
-            DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequestActionType.NEW_STRIP_TASK);
+            DeviceManager.GetInstance().SendMsgToDpu(devid, JsonHelper.ObjectToJSON<common.StripInfo>(info), (int)MCURequstActionType.NEW_STRIP_TASK);
 
             info.status = (int)StripProcessStatus.STRIP_STATUS_SEND2_MCU;
             UpdateTaskStatus(info);
@@ -133,7 +133,7 @@ namespace VPMCUService
                 info = StripDic[stripNo];
             }
 
-            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequestActionType.RELEASE_STRIP_TASK);
+            DeviceManager.GetInstance().SendMsgToDpu(info.DevId, 0, (int)MCURequstActionType.RELEASE_STRIP_TASK);
 
             lock (_lock_strip)
             {
@@ -212,7 +212,7 @@ namespace VPMCUService
                     VOS_Log.InfoFormatted("set strip no  list: {0}, dpu id: {1}, start no: {2}", str, info.BaseInfo.DeviceID, _para.m_start_strip_no);
                     ++start;
                     _para.m_strip_nos = arr;
-                    DeviceManager.GetInstance().SendMsgToDpu(info.BaseInfo.DeviceID, JsonHelper.ObjectToJSON<common.JMInspectPara>(_para), (int)MCURequestActionType.DPU_SET_DIE2DB_PARA);
+                    DeviceManager.GetInstance().SendMsgToDpu(info.BaseInfo.DeviceID, JsonHelper.ObjectToJSON<common.JMInspectPara>(_para), (int)MCURequstActionType.DPU_SET_DIE2DB_PARA);
                 }
 
                 return 0;
@@ -252,7 +252,7 @@ namespace VPMCUService
                 }
                 devid = _strip_no_devid[strip_no];
             }
-            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, strip_no.ToString(), (int)MCURequestActionType.GET_STRIP_OFFSET_INFO);
+            StringMsg respond = DeviceManager.GetInstance().SendMsgToDpu(devid, strip_no.ToString(), (int)MCURequstActionType.GET_STRIP_OFFSET_INFO);
             if (respond == null)
             {
                 JMStripOffsetInfo info = new JMStripOffsetInfo();
@@ -264,7 +264,7 @@ namespace VPMCUService
 
         public void DiscardStripValue(int strip_no)
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu(strip_no, (int)MCURequestActionType.DISCARD_STRIP_VALUE);
+            DeviceManager.GetInstance().SendMsgToAllDpu(strip_no, (int)MCURequstActionType.DISCARD_STRIP_VALUE);
         }
 
         private static string EscapeSql(string value)
@@ -305,7 +305,7 @@ namespace VPMCUService
         private void NotifyInitResToAll()
         {
             if (_resInfo == null) return;
-            DeviceManager.GetInstance().SendMsgToAllDpu(JsonHelper.ObjectToJSON<common.Die2DBResInfo>(_resInfo), (int)MCURequestActionType.SET_RESOURCE_INFO);
+            DeviceManager.GetInstance().SendMsgToAllDpu(JsonHelper.ObjectToJSON<common.Die2DBResInfo>(_resInfo), (int)MCURequstActionType.SET_RESOURCE_INFO);
         }
 
         public int NotifyInitResResult()
@@ -325,7 +325,7 @@ namespace VPMCUService
                 _strip_no_devid.Clear();
             }
             string data = JsonHelper.ObjectToJSON<common.JMReleaseRes>(resInfo);
-            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequestActionType.RELEASE_RES);
+            DeviceManager.GetInstance().SendMsgToAllDpu(data, (int)MCURequstActionType.RELEASE_RES);
             
             return 0;
         }
@@ -342,7 +342,7 @@ namespace VPMCUService
 
         public void SaveRegInfo()
         {
-            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequestActionType.SAVE_REG_INFO);
+            DeviceManager.GetInstance().SendMsgToAllDpu("", (int)MCURequstActionType.SAVE_REG_INFO);
         }
 
         private object _lock_strip = new object();

@@ -5,7 +5,7 @@ namespace VPMCUService
     /// <summary>
     /// What the MCU asks of a DPU; each value is the message type the DPU dispatches on.
     /// </summary>
-    enum MCURequestActionType
+    enum MCURequstActionType
     {
         NEW_STRIP_TASK = EMESSAGE_TYPE.ADD_STRIP,
         RELEASE_STRIP_TASK = EMESSAGE_TYPE.RELEASE_STRIP,
@@ -25,7 +25,7 @@ namespace VPMCUService
     /// </summary>
     enum MSGDataType
     {
-        STR_TP_NORMAL = MCURequestActionType.NEW_STRIP_TASK,
+        STR_TP_NORMAL = MCURequstActionType.NEW_STRIP_TASK,
     }
 
     enum StripProcessStatus
