@@ -216,7 +216,7 @@ internal partial class Module1
         *(long*)a = (long)_Pnode;
         return a;
     }
-    internal static unsafe void FreeListNode(std.Block16Bytes051* a, std.zn* _Newnode) { delete((void*)_Newnode); }
+    internal static unsafe void FreeListNode(std.Block16Bytes051* a, std.zn* _Newnode) { delete(_Newnode); }
     internal static unsafe void ReleaseThreadDataAaf(boost.detail.aaf* a)
     {
         lgc((boost.detail.thread_data_base*)a);
@@ -247,7 +247,7 @@ internal partial class Module1
         delete((void*)*(long*)a);
         return;
     }
-    internal static unsafe void FreeQiNode(std.Block16Bytes073* a, std.qi* _Pnode) { delete((void*)_Pnode); }
+    internal static unsafe void FreeQiNode(std.Block16Bytes073* a, std.qi* _Pnode) { delete(_Pnode); }
     internal static unsafe void ResetDslState() { dsl = GetSystemErrorCategory(); }
     internal static unsafe void ResetDtgState() { dtg = GetSystemErrorCategory(); }
     internal static unsafe void ResetDsuValue() { dsu = GetGenericErrorCategory(); }
@@ -490,7 +490,7 @@ internal partial class Module1
     internal static unsafe void ResetEjfValue() { ejf = azp; }
     internal static unsafe void DestroyExceptionPtr(std.exception_ptr* a)
     {
-        __ExceptionPtrDestroy((void*)a);
+        __ExceptionPtrDestroy(a);
         return;
     }
     internal static float floor(float _X)
@@ -687,7 +687,7 @@ internal partial class Module1
         }
         return (std.acx*)ptr;
     }
-    internal static unsafe void FreeAcxNode(std.Block16Bytes052* a, std.acx* _Newnode) { delete((void*)_Newnode); }
+    internal static unsafe void FreeAcxNode(std.Block16Bytes052* a, std.acx* _Newnode) { delete(_Newnode); }
     internal static unsafe void ReleaseThreadDataAed(boost.detail.aed* a)
     {
         lgc((boost.detail.thread_data_base*)a);
@@ -879,7 +879,7 @@ internal partial class Module1
         }
         return (std.aha*)ptr;
     }
-    internal static unsafe void FreeAgrNode(std.Block16Bytes053* a, std.agr* _Newnode) { delete((void*)_Newnode); }
+    internal static unsafe void FreeAgrNode(std.Block16Bytes053* a, std.agr* _Newnode) { delete(_Newnode); }
     internal static unsafe void ResetFnnState() { fnn = GetSystemErrorCategory(); }
     internal static unsafe void ResetFomState() { fom = GetSystemErrorCategory(); }
     internal static unsafe void ResetFnuValue() { fnu = GetGenericErrorCategory(); }

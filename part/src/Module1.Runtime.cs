@@ -30,7 +30,7 @@ internal unsafe partial class Module1 {
                 constructed = true;
             } finally {
                 if (!constructed) {
-                    delete((void*)allocated);
+                    delete(allocated);
                 }
             }
             apj = logger;
@@ -302,7 +302,7 @@ internal unsafe partial class Module1 {
 
     internal static void FreeJkNode(std.Block16Bytes006* self, std.Block24Bytes023* _Pnode)
     {
-        delete((void*)(_Pnode));
+        delete(_Pnode);
     }
 
     internal static std.io* InitIoIterator(std.io* self, std.ie* _Pnode, std.im* _Plist)
@@ -404,12 +404,12 @@ internal unsafe partial class Module1 {
 
     internal static void FreeMmNode(std.Block16Bytes074* self, std.mm* _Pnode)
     {
-        delete((void*)(_Pnode));
+        delete(_Pnode);
     }
 
     internal static void FreeHzNode(std.Block16Bytes079* self, std.hz* _Pnode)
     {
-        delete((void*)(_Pnode));
+        delete(_Pnode);
     }
 
     internal static std.me* InitMeFromLv(std.me* self, db.lv* _Parg, std._Container_base0* _Pvector)
@@ -708,7 +708,7 @@ internal unsafe partial class Module1 {
 
     internal static void FreeQiNode(std.Block16Bytes054* self, std.qi* _Newnode)
     {
-        delete((void*)(_Newnode));
+        delete(_Newnode);
     }
 
     /// <summary>
@@ -790,12 +790,12 @@ internal unsafe partial class Module1 {
 
     internal static void FreeRcNode(std.Block16Bytes044* self, std.rc* _Newnode)
     {
-        delete((void*)(_Newnode));
+        delete(_Newnode);
     }
 
     internal static void FreeRnNode(std.Block16Bytes047* self, std.rn* _Newnode)
     {
-        delete((void*)(_Newnode));
+        delete(_Newnode);
     }
 
     /// <summary>
@@ -898,7 +898,7 @@ internal unsafe partial class Module1 {
 
     internal static void FreeOfNode(std.Block16Bytes059* self, std.of* _Newnode)
     {
-        delete((void*)(_Newnode));
+        delete(_Newnode);
     }
 
     internal static void InitCekCache()
@@ -1183,7 +1183,7 @@ internal unsafe partial class Module1 {
 
     internal static void FreeVsNode(std.Block16Bytes076* self, std.vs* _Pnode)
     {
-        delete((void*)(_Pnode));
+        delete(_Pnode);
     }
 
     internal static std.we* InitWeIterator(std.we* self, std.vs* _Pnode, std.vw* _Plist)
