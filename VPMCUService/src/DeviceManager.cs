@@ -280,7 +280,7 @@ namespace VPMCUService
             {
                 foreach (var item in _dpu_list)
                 {
-                    if (item.Value.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE)  // online
+                    if (item.Value.DPUDeviceStatus == (int)EDPU_DEVICE_STATUS.ONLINE)
                     {
                         lstInfo.Add( item.Value );
                     }
